@@ -1,0 +1,21 @@
+namespace Udm.Native.UdmDom {
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_mapT_std__string_const_std__string_const_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_mapT_std__string_const_std__string_const_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_mapT_std__string_const_std__string_const_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_mapT_std__string_const_std__string_const_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

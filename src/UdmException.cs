@@ -1,0 +1,11 @@
+using System;
+
+namespace Udm.Native
+{
+    public class UdmException : ApplicationException
+    {
+        public UdmException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,147 @@
+/*
+ * Exposes a native set of AssociationRole elements as an enumerable, disposable managed object. A
+ * HandleRef and an ownership flag tie the wrapper to the native set. Dispose, whether called
+ * directly or by the finalizer, releases the set under UdmObject.GlobalLock and then turns off
+ * finalization. The nested enumerator keeps a native iterator that it opens lazily on the first
+ * MoveNext and drives with IteratorAtEnd, IteratorDeref and IteratorNext.
+ */
+using System;
+using System.Runtime.InteropServices;
+
+namespace Udm.Native.Uml {
+
+public partial class AssociationRole_set : System.IDisposable, System.Collections.Generic.IEnumerable<AssociationRole>, System.Collections.IEnumerable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public AssociationRole_set(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  /// <summary>
+  /// Other wrappers call this to pass the set into native code. A null set becomes a zero handle
+  /// rather than an exception.
+  /// </summary>
+  public static HandleRef getCPtr(AssociationRole_set obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~AssociationRole_set() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(UdmObject.GlobalLock) {
+      // A zero handle marks an already disposed wrapper, so repeated Dispose calls do nothing
+      // except suppress finalization again.
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
+          UmlPINVOKE.delete_AssociationRole_set(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  /// <summary>
+  /// The empty native set is allocated by the parameterless constructor before c is checked. Each
+  /// element is then passed to Add in the order c enumerates it.
+  /// </summary>
+  public AssociationRole_set(System.Collections.ICollection c) : this() {
+    if (c == null)
+      throw new ArgumentNullException("c");
+    foreach (AssociationRole elem in c) {
+      this.Add(elem);
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  System.Collections.Generic.IEnumerator<AssociationRole> System.Collections.Generic.IEnumerable<AssociationRole>.GetEnumerator() {
+    return new AssociationRole_setEnumerator(this);
+  }
+  
+  System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+    return new AssociationRole_setEnumerator(this);
+  }
+  
+  public AssociationRole_setEnumerator GetEnumerator() {
+    return new AssociationRole_setEnumerator(this);
+  }
+  
+  // Type-safe enumerator
+  /// Note that the IEnumerator documentation requires an InvalidOperationException to be thrown
+  /// whenever the collection is modified. This has been done for changes in the size of the
+  /// collection but not when one of the elements of the collection is modified as it is a bit
+  /// tricky to detect unmanaged code that modifies the collection under our feet.
+  public sealed class AssociationRole_setEnumerator : System.Collections.Generic.IEnumerator<AssociationRole>
+    , System.Collections.IEnumerator
+  {
+    private AssociationRole_set collectionRef;
+    private SWIGTYPE_p_void iterator;
+    private object currentObject;
+    private int currentSize;
+
+    public AssociationRole_setEnumerator(AssociationRole_set collection) {
+      collectionRef = collection;
+      iterator = null;
+      currentObject = null;
+      // currentSize is read once, when the enumerator is created. Only Reset compares it again.
+      currentSize = collectionRef.Count;
+    }
+
+    // Type-safe Current
+    public AssociationRole Current {
+      get {
+        // Current throws until MoveNext has opened the native iterator. It throws again after
+        // Reset or Dispose clear that iterator.
+        if (iterator == null)
+          throw new System.InvalidOperationException("Enumeration not started.");
+        if (currentObject == null)
+          throw new System.InvalidOperationException("Collection modified.");
+        return (AssociationRole)currentObject;
+      }
+    }
+  
+    // Type-unsafe IEnumerator.Current
+    System.Object System.Collections.IEnumerator.Current {
+      get {
+        return Current;
+      }
+    }
+  
+    public bool MoveNext() {
+      if (iterator == null)
+        iterator = collectionRef.IteratorNew();
+      if (collectionRef.IteratorAtEnd(iterator))
+        return false;
+      currentObject = collectionRef.IteratorDeref(iterator);
+      // Advancing after the read leaves the iterator one past the returned element, which is what
+      // the next call's IteratorAtEnd test checks.
+      collectionRef.IteratorNext(iterator);
+      return true;
+    }
+  
+    public void Reset() {
+      iterator = null;
+      currentObject = null;
+
+      if (collectionRef.Count != currentSize) {
+        throw new System.InvalidOperationException("Collection modified.");
+      }
+    }
+
+    public void Dispose() {
+      iterator = null;
+      currentObject = null;
+    }
+  }
+}
+}

@@ -1,0 +1,51 @@
+namespace Udm.Native.Uml {
+
+using System;
+using Udm.Native.Uml.Udm;
+using System.Runtime.InteropServices;
+
+public class Attribute_DerivedAttr : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public Attribute_DerivedAttr(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Attribute_DerivedAttr obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Attribute_DerivedAttr() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(UdmObject.GlobalLock) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          UmlPINVOKE.delete_Attribute_DerivedAttr(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public Attribute_DerivedAttr(ObjectImpl i) : this(UmlPINVOKE.new_Attribute_DerivedAttr(ObjectImpl.getCPtr(i)), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public Attribute_set AsSet() {
+    lock(UdmObject.GlobalLock) {
+      Attribute_set ret = new Attribute_set(UmlPINVOKE.Attribute_DerivedAttr_AsSet(swigCPtr), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+}
+
+}

@@ -1,0 +1,813 @@
+/*
+ * Wraps native attribute handles of a UML association so .NET code can read and change the
+ * associations related to a model object. Parent and pointer attributes yield one Association,
+ * children and cross-link attributes yield collections, and derived and instantiated attributes
+ * only expose a set. Each wrapper keeps its native pointer in a HandleRef together with an
+ * ownership flag. Wrappers built from an ObjectImpl and a role own their native object, while the
+ * values returned by Set do not. Calls through UmlPINVOKE run inside the shared
+ * UdmObject.GlobalLock, and any pending native error is then rethrown. Association_set, the
+ * collection most of these return, is walked through a native iterator by calling IteratorNew,
+ * then IteratorAtEnd, IteratorDeref and IteratorNext in that order.
+ */
+namespace Udm.Native.Uml {
+
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Collections.Generic;
+
+
+/// <summary>
+/// Children of an object under a composition child role. AsSet, AsVector and the Set overloads move
+/// whole collections across the boundary, while AddMember and RemoveMember change one element at a
+/// time.
+/// </summary>
+public class Association_ChildrenAttr : IDisposable, IEnumerable<Association>, IEnumerable {
+  private HandleRef swigCPtr;
+  /// <summary>
+  /// When true, Dispose deletes the native object; when false, the wrapper only forgets the pointer
+  /// and leaves the native object alone.
+  /// </summary>
+  protected bool swigCMemOwn;
+
+  /// <summary>
+  /// cMemoryOwn decides who frees cPtr: true hands deletion to this wrapper's Dispose or finalizer,
+  /// false leaves it to whoever created the pointer.
+  /// </summary>
+  public Association_ChildrenAttr(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  /// <summary>
+  /// A null wrapper maps to a zero handle, so passing null into a native call sends a null pointer
+  /// instead of throwing here.
+  /// </summary>
+  public static HandleRef getCPtr(Association_ChildrenAttr obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// The finalizer reuses Dispose, so it also takes GlobalLock before freeing native memory.
+  /// </summary>
+  ~Association_ChildrenAttr() {
+    Dispose();
+  }
+
+  /// <summary>
+  /// The flag is cleared before the delete and the handle is zeroed after it. A second Dispose,
+  /// whether explicit or from the finalizer, then finds a zero handle and frees nothing twice.
+  /// </summary>
+  public virtual void Dispose() {
+    lock(UdmObject.GlobalLock) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          UmlPINVOKE.delete_Association_ChildrenAttr(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      // Reached on every path, including when the handle was already zero, so once disposed the
+      // finalizer no longer runs for this wrapper.
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  /// <summary>
+  /// Each enumeration fetches a fresh vector through AsVector and enumerates that. GlobalLock is
+  /// held only while the vector is fetched, not for the length of the loop.
+  /// </summary>
+  public IEnumerator<Association> GetEnumerator() {
+    return AsVector().GetEnumerator();
+  }
+  IEnumerator IEnumerable.GetEnumerator() {
+    return AsVector().GetEnumerator();
+  }
+
+  /// <summary>
+  /// The native object is created in the chained constructor first, and only then is a pending
+  /// native error checked and rethrown; on success this wrapper owns the new native object.
+  /// </summary>
+  public Association_ChildrenAttr(ObjectImpl i, CompositionChildRole m) : this(UmlPINVOKE.new_Association_ChildrenAttr(ObjectImpl.getCPtr(i), CompositionChildRole.getCPtr(m)), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// The result is built with ownership true, so disposing it deletes its native set.
+  /// </summary>
+  public Association_set AsSet() {
+    lock(UdmObject.GlobalLock) {
+      Association_set ret = new Association_set(UmlPINVOKE.Association_ChildrenAttr_AsSet(swigCPtr), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public Association_vector AsVector() {
+    lock(UdmObject.GlobalLock) {
+      Association_vector ret = new Association_vector(UmlPINVOKE.Association_ChildrenAttr_AsVector(swigCPtr), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  /// <summary>
+  /// The returned wrapper is built with ownership false. Disposing it zeroes its handle but never
+  /// deletes the native attribute it points at.
+  /// </summary>
+  public Association_ChildrenAttr Set(Association_set a) {
+    lock(UdmObject.GlobalLock) {
+      Association_ChildrenAttr ret = new Association_ChildrenAttr(UmlPINVOKE.Association_ChildrenAttr_Set__SWIG_0(swigCPtr, Association_set.getCPtr(a)), false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public Association_ChildrenAttr Set(Association_vector a) {
+    lock(UdmObject.GlobalLock) {
+      Association_ChildrenAttr ret = new Association_ChildrenAttr(UmlPINVOKE.Association_ChildrenAttr_Set__SWIG_1(swigCPtr, Association_vector.getCPtr(a)), false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  /// <summary>
+  /// Behaves like the other Set overloads but takes its contents from another children attribute; a
+  /// null argument reaches the native side as a zero pointer.
+  /// </summary>
+  public Association_ChildrenAttr Set(Association_ChildrenAttr a) {
+    lock(UdmObject.GlobalLock) {
+      Association_ChildrenAttr ret = new Association_ChildrenAttr(UmlPINVOKE.Association_ChildrenAttr_Set__SWIG_2(swigCPtr, Association_ChildrenAttr.getCPtr(a)), false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  /// <summary>
+  /// Returns the membership after the change as an owning Association_vector; RemoveMember below
+  /// follows the same pattern.
+  /// </summary>
+  public Association_vector AddMember(Association a) {
+    lock(UdmObject.GlobalLock) {
+      Association_vector ret = new Association_vector(UmlPINVOKE.Association_ChildrenAttr_AddMember(swigCPtr, Association.getCPtr(a)), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public Association_vector RemoveMember(Association a) {
+    lock(UdmObject.GlobalLock) {
+      Association_vector ret = new Association_vector(UmlPINVOKE.Association_ChildrenAttr_RemoveMember(swigCPtr, Association.getCPtr(a)), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+}
+
+}
+namespace Udm.Native.Uml {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Cross links of an object under an association role. Unlike the children attribute it works only
+/// with sets, not vectors.
+/// </summary>
+public class Association_CrossAssocAttr : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public Association_CrossAssocAttr(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Association_CrossAssocAttr obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Association_CrossAssocAttr() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(UdmObject.GlobalLock) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          UmlPINVOKE.delete_Association_CrossAssocAttr(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  /// <summary>
+  /// Owns the native attribute created from object i and role m; a construction error surfaces only
+  /// after the chained constructor has run.
+  /// </summary>
+  public Association_CrossAssocAttr(ObjectImpl i, AssociationRole m) : this(UmlPINVOKE.new_Association_CrossAssocAttr(ObjectImpl.getCPtr(i), AssociationRole.getCPtr(m)), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public Association_set AsSet() {
+    lock(UdmObject.GlobalLock) {
+      Association_set ret = new Association_set(UmlPINVOKE.Association_CrossAssocAttr_AsSet(swigCPtr), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  /// <summary>
+  /// The returned wrapper does not own its pointer, so disposing it leaves the native attribute
+  /// intact.
+  /// </summary>
+  public Association_CrossAssocAttr Set(Association_set a) {
+    lock(UdmObject.GlobalLock) {
+      Association_CrossAssocAttr ret = new Association_CrossAssocAttr(UmlPINVOKE.Association_CrossAssocAttr_Set__SWIG_0(swigCPtr, Association_set.getCPtr(a)), false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public Association_CrossAssocAttr Set(Association_CrossAssocAttr a) {
+    lock(UdmObject.GlobalLock) {
+      Association_CrossAssocAttr ret = new Association_CrossAssocAttr(UmlPINVOKE.Association_CrossAssocAttr_Set__SWIG_1(swigCPtr, Association_CrossAssocAttr.getCPtr(a)), false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  /// <summary>
+  /// Returns the resulting membership as an owning Association_set.
+  /// </summary>
+  public Association_set AddMember(Association a) {
+    lock(UdmObject.GlobalLock) {
+      Association_set ret = new Association_set(UmlPINVOKE.Association_CrossAssocAttr_AddMember(swigCPtr, Association.getCPtr(a)), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public Association_set RemoveMember(Association a) {
+    lock(UdmObject.GlobalLock) {
+      Association_set ret = new Association_set(UmlPINVOKE.Association_CrossAssocAttr_RemoveMember(swigCPtr, Association.getCPtr(a)), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+}
+
+}
+namespace Udm.Native.Uml {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Read-only view: it is built from the object alone, with no role, and AsSet is its only query.
+/// </summary>
+public class Association_DerivedAttr : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public Association_DerivedAttr(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Association_DerivedAttr obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Association_DerivedAttr() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(UdmObject.GlobalLock) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          UmlPINVOKE.delete_Association_DerivedAttr(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public Association_DerivedAttr(ObjectImpl i) : this(UmlPINVOKE.new_Association_DerivedAttr(ObjectImpl.getCPtr(i)), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Each call yields a new owning set that the caller is responsible for disposing.
+  /// </summary>
+  public Association_set AsSet() {
+    lock(UdmObject.GlobalLock) {
+      Association_set ret = new Association_set(UmlPINVOKE.Association_DerivedAttr_AsSet(swigCPtr), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+}
+
+}
+namespace Udm.Native.Uml {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Same shape as Association_DerivedAttr, but backed by the instantiated-attribute native calls.
+/// </summary>
+public class Association_InstantiatedAttr : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public Association_InstantiatedAttr(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Association_InstantiatedAttr obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Association_InstantiatedAttr() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(UdmObject.GlobalLock) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          UmlPINVOKE.delete_Association_InstantiatedAttr(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public Association_InstantiatedAttr(ObjectImpl i) : this(UmlPINVOKE.new_Association_InstantiatedAttr(ObjectImpl.getCPtr(i)), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public Association_set AsSet() {
+    lock(UdmObject.GlobalLock) {
+      Association_set ret = new Association_set(UmlPINVOKE.Association_InstantiatedAttr_AsSet(swigCPtr), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+}
+
+}
+namespace Udm.Native.Uml {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Single-valued attribute: it reads and writes one Association under a composition parent role.
+/// </summary>
+public class Association_ParentAttr : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public Association_ParentAttr(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Association_ParentAttr obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Association_ParentAttr() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(UdmObject.GlobalLock) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          UmlPINVOKE.delete_Association_ParentAttr(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public Association_ParentAttr(ObjectImpl i, CompositionParentRole m) : this(UmlPINVOKE.new_Association_ParentAttr(ObjectImpl.getCPtr(i), CompositionParentRole.getCPtr(m)), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Returns an owning Association, so disposing the result deletes the native object it wraps.
+  /// </summary>
+  public Association DeRef() {
+    lock(UdmObject.GlobalLock) {
+      Association ret = new Association(UmlPINVOKE.Association_ParentAttr_DeRef(swigCPtr), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  /// <summary>
+  /// Returns a non-owning Association wrapper, so disposing it never deletes the native object.
+  /// </summary>
+  public Association Set(Association a) {
+    lock(UdmObject.GlobalLock) {
+      Association ret = new Association(UmlPINVOKE.Association_ParentAttr_Set__SWIG_0(swigCPtr, Association.getCPtr(a)), false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public Association Set(Association_ParentAttr a) {
+    lock(UdmObject.GlobalLock) {
+      Association ret = new Association(UmlPINVOKE.Association_ParentAttr_Set__SWIG_1(swigCPtr, Association_ParentAttr.getCPtr(a)), false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  /// <summary>
+  /// Returns the raw attribute pointer as an owning opaque wrapper, which only other native calls
+  /// can consume.
+  /// </summary>
+  public SWIGTYPE_p_Udm__AttrPointerT_Uml__Association_t __deref__() {
+    lock(UdmObject.GlobalLock) {
+      SWIGTYPE_p_Udm__AttrPointerT_Uml__Association_t ret = new SWIGTYPE_p_Udm__AttrPointerT_Uml__Association_t(UmlPINVOKE.Association_ParentAttr___deref__(swigCPtr), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  /// <summary>
+  /// Like DeRef, this returns an owning Association, but it goes through a different native entry
+  /// point.
+  /// </summary>
+  public Association __ref__() {
+    lock(UdmObject.GlobalLock) {
+      Association ret = new Association(UmlPINVOKE.Association_ParentAttr___ref__(swigCPtr), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+}
+
+}
+namespace Udm.Native.Uml {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Same single-valued shape as Association_ParentAttr, but keyed by an AssociationRole rather than
+/// a CompositionParentRole.
+/// </summary>
+public class Association_PointerAttr : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public Association_PointerAttr(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Association_PointerAttr obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Association_PointerAttr() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(UdmObject.GlobalLock) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          UmlPINVOKE.delete_Association_PointerAttr(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public Association_PointerAttr(ObjectImpl i, AssociationRole m) : this(UmlPINVOKE.new_Association_PointerAttr(ObjectImpl.getCPtr(i), AssociationRole.getCPtr(m)), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public Association DeRef() {
+    lock(UdmObject.GlobalLock) {
+      Association ret = new Association(UmlPINVOKE.Association_PointerAttr_DeRef(swigCPtr), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public Association Set(Association a) {
+    lock(UdmObject.GlobalLock) {
+      Association ret = new Association(UmlPINVOKE.Association_PointerAttr_Set__SWIG_0(swigCPtr, Association.getCPtr(a)), false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  /// <summary>
+  /// Takes the target from another pointer attribute; the returned Association does not own its
+  /// native pointer.
+  /// </summary>
+  public Association Set(Association_PointerAttr a) {
+    lock(UdmObject.GlobalLock) {
+      Association ret = new Association(UmlPINVOKE.Association_PointerAttr_Set__SWIG_1(swigCPtr, Association_PointerAttr.getCPtr(a)), false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public SWIGTYPE_p_Udm__AttrPointerT_Uml__Association_t __deref__() {
+    lock(UdmObject.GlobalLock) {
+      SWIGTYPE_p_Udm__AttrPointerT_Uml__Association_t ret = new SWIGTYPE_p_Udm__AttrPointerT_Uml__Association_t(UmlPINVOKE.Association_PointerAttr___deref__(swigCPtr), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public Association __ref__() {
+    lock(UdmObject.GlobalLock) {
+      Association ret = new Association(UmlPINVOKE.Association_PointerAttr___ref__(swigCPtr), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+}
+
+}
+namespace Udm.Native.Uml {
+
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Collections.Generic;
+
+/// <summary>
+/// Native set of Association with enumeration support. foreach works directly on it through the
+/// public GetEnumerator.
+/// </summary>
+public class Association_set : IDisposable, IEnumerable<Association>, IEnumerable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public Association_set(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Association_set obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Association_set() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(UdmObject.GlobalLock) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          UmlPINVOKE.delete_Association_set(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  /// <summary>
+  /// Builds an empty native set through the parameterless constructor and then adds each element. A
+  /// null collection throws ArgumentNullException, and an element that is not an Association throws
+  /// InvalidCastException at the foreach cast.
+  /// </summary>
+  public Association_set(System.Collections.ICollection c) : this() {
+    if (c == null)
+      throw new ArgumentNullException("c");
+    foreach (Association element in c) {
+      this.Add(element);
+    }
+  }
+
+  /// <summary>
+  /// Casts the native unsigned size to int.
+  /// </summary>
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  IEnumerator<Association> IEnumerable<Association>.GetEnumerator() {
+    return new Association_setEnumerator(this);
+  }
+
+  IEnumerator IEnumerable.GetEnumerator() {
+    return new Association_setEnumerator(this);
+  }
+
+  /// <summary>
+  /// foreach binds to this public method and gets the concrete enumerator. The two explicit
+  /// implementations above serve callers that hold the interface types.
+  /// </summary>
+  public Association_setEnumerator GetEnumerator() {
+    return new Association_setEnumerator(this);
+  }
+
+  /// <summary>
+  /// Walks the set through its native iterator. No lock is held between calls; each iterator call
+  /// takes GlobalLock separately.
+  /// </summary>
+  public sealed class Association_setEnumerator : IEnumerator<Association> {
+    private Association_set collectionRef;
+    private SWIGTYPE_p_void iterator;
+    private object currentObject;
+    /// <summary>
+    /// Count captured at construction; only Reset compares against it.
+    /// </summary>
+    private int currentSize;
+
+    public Association_setEnumerator(Association_set collection) {
+      collectionRef = collection;
+      iterator = null;
+      currentObject = null;
+      currentSize = collectionRef.Count;
+    }
+
+    /// <summary>
+    /// Before the first MoveNext, or after Reset or Dispose, the iterator is null and this throws
+    /// "Enumeration not started." If MoveNext ran but read nothing, as on an empty set,
+    /// currentObject is still null and the message is "Collection modified."
+    /// </summary>
+    public Association Current {
+      get {
+        if (iterator == null)
+          throw new InvalidOperationException("Enumeration not started.");
+        if (currentObject == null)
+          throw new InvalidOperationException("Collection modified.");
+        return (Association)currentObject;
+      }
+    }
+
+    // Type-unsafe IEnumerator.Current
+    object IEnumerator.Current {
+      get {
+        return Current;
+      }
+    }
+
+    /// <summary>
+    /// Reads the element first and advances afterwards, so the iterator always sits one past
+    /// Current. For a set {A, B}: the first call creates the iterator, reads A and advances; the
+    /// second reads B and advances; the third finds the end and returns false, while Current stays
+    /// B.
+    /// </summary>
+    public bool MoveNext() {
+      if (iterator == null)
+        iterator = collectionRef.IteratorNew();
+      if (collectionRef.IteratorAtEnd(iterator)) {
+        return false;
+      }
+      currentObject = collectionRef.IteratorDeref(iterator);
+      collectionRef.IteratorNext(iterator);
+      return true;
+    }
+
+    /// <summary>
+    /// Clears the state so the next MoveNext starts a new native iterator. It then throws if Count
+    /// differs from the count captured at construction, even though the state is already cleared.
+    /// </summary>
+    public void Reset() {
+      iterator = null;
+      currentObject = null;
+      if (collectionRef.Count != currentSize) {
+        throw new InvalidOperationException("Collection modified.");
+      }
+    }
+
+    /// <summary>
+    /// Drops references only. The iterator wrapper was made without ownership, so nothing native is
+    /// deleted here.
+    /// </summary>
+    public void Dispose() {
+      iterator = null;
+      currentObject = null;
+    }
+  }
+
+  public void Clear() {
+    lock(UdmObject.GlobalLock) {
+      UmlPINVOKE.Association_set_Clear(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  public void Add(Association x) {
+    lock(UdmObject.GlobalLock) {
+      UmlPINVOKE.Association_set_Add(swigCPtr, Association.getCPtr(x));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  private uint size() {
+    uint ret = UmlPINVOKE.Association_set_size(swigCPtr);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public uint max_size() {
+    uint ret = UmlPINVOKE.Association_set_max_size(swigCPtr);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Creates an empty, owned native set; the ICollection constructor builds on this one.
+  /// </summary>
+  public Association_set() : this(UmlPINVOKE.new_Association_set__SWIG_0(), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Owns a new native set built from other; a null other reaches the native side as a zero pointer
+  /// through getCPtr.
+  /// </summary>
+  public Association_set(Association_set other) : this(UmlPINVOKE.new_Association_set__SWIG_1(Association_set.getCPtr(other)), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// A zero native pointer becomes null. A non-null result is wrapped without ownership, so this
+  /// wrapper never frees the iterator.
+  /// </summary>
+  public SWIGTYPE_p_void IteratorNew() {
+    lock(UdmObject.GlobalLock) {
+      IntPtr cPtr = UmlPINVOKE.Association_set_IteratorNew(swigCPtr);
+      SWIGTYPE_p_void ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_void(cPtr, false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  /// <summary>
+  /// it must come from IteratorNew on this same set.
+  /// </summary>
+  public bool IteratorAtEnd(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock) {
+      bool ret = UmlPINVOKE.Association_set_IteratorAtEnd(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  /// <summary>
+  /// Advances it in place and returns nothing, so callers check IteratorAtEnd again before reading.
+  /// </summary>
+  public void IteratorNext(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock) {
+      UmlPINVOKE.Association_set_IteratorNext(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  /// <summary>
+  /// Each call makes a new owning Association wrapper, so reading one position twice produces two
+  /// distinct wrappers.
+  /// </summary>
+  public Association IteratorDeref(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock) {
+      Association ret = new Association(UmlPINVOKE.Association_set_IteratorDeref(swigCPtr, SWIGTYPE_p_void.getCPtr(it)), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+}
+
+}
