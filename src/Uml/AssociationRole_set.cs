@@ -143,5 +143,90 @@ public partial class AssociationRole_set : System.IDisposable, System.Collection
       currentObject = null;
     }
   }
+
+  public void Clear() {
+    lock(UdmObject.GlobalLock) {
+    UmlPINVOKE.AssociationRole_set_Clear(swigCPtr);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  /// <summary>
+  /// Passes the element's native pointer. A null element becomes a null pointer through getCPtr.
+  /// </summary>
+  public void Add(AssociationRole x) {
+    lock(UdmObject.GlobalLock) {
+    UmlPINVOKE.AssociationRole_set_Add(swigCPtr, AssociationRole.getCPtr(x));
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  private uint size() {
+    uint ret = UmlPINVOKE.AssociationRole_set_size(swigCPtr);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public uint max_size() {
+    uint ret = UmlPINVOKE.AssociationRole_set_max_size(swigCPtr);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Starts an empty native set owned by this wrapper. The ICollection constructor builds on it.
+  /// </summary>
+  public AssociationRole_set() : this(UmlPINVOKE.new_AssociationRole_set__SWIG_0(), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Builds a new owned native set from other's native pointer. A null other passes a null pointer.
+  /// </summary>
+  public AssociationRole_set(AssociationRole_set other) : this(UmlPINVOKE.new_AssociationRole_set__SWIG_1(AssociationRole_set.getCPtr(other)), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// The iterator wrapper does not own its pointer, so disposing it never frees the native
+  /// iterator. A zero pointer comes back as null.
+  /// </summary>
+  public SWIGTYPE_p_void IteratorNew() {
+    lock(UdmObject.GlobalLock) {
+    IntPtr cPtr = UmlPINVOKE.AssociationRole_set_IteratorNew(swigCPtr);
+    SWIGTYPE_p_void ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_void(cPtr, false);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+    }
+  }
+
+  public bool IteratorAtEnd(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock) {
+    bool ret = UmlPINVOKE.AssociationRole_set_IteratorAtEnd(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+    }
+  }
+
+  public void IteratorNext(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock) {
+    UmlPINVOKE.AssociationRole_set_IteratorNext(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  /// <summary>
+  /// Returns a new owning wrapper for the element under it. The enumerator calls this before
+  /// IteratorNext, so it reads the element before the iterator moves.
+  /// </summary>
+  public AssociationRole IteratorDeref(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock) {
+    AssociationRole ret = new AssociationRole(UmlPINVOKE.AssociationRole_set_IteratorDeref(swigCPtr, SWIGTYPE_p_void.getCPtr(it)), true);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+    }
+  }
+
+
 }
 }

@@ -145,5 +145,93 @@ public partial class Association_set : System.IDisposable, System.Collections.Ge
       currentObject = null;
     }
   }
+
+  public void Clear() {
+    lock(UdmObject.GlobalLock) {
+      UmlPINVOKE.Association_set_Clear(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  public void Add(Association x) {
+    lock(UdmObject.GlobalLock) {
+      UmlPINVOKE.Association_set_Add(swigCPtr, Association.getCPtr(x));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  private uint size() {
+    uint ret = UmlPINVOKE.Association_set_size(swigCPtr);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public uint max_size() {
+    uint ret = UmlPINVOKE.Association_set_max_size(swigCPtr);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Creates an empty, owned native set; the ICollection constructor builds on this one.
+  /// </summary>
+  public Association_set() : this(UmlPINVOKE.new_Association_set__SWIG_0(), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Owns a new native set built from other; a null other reaches the native side as a zero pointer
+  /// through getCPtr.
+  /// </summary>
+  public Association_set(Association_set other) : this(UmlPINVOKE.new_Association_set__SWIG_1(Association_set.getCPtr(other)), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// A zero native pointer becomes null. A non-null result is wrapped without ownership, so this
+  /// wrapper never frees the iterator.
+  /// </summary>
+  public SWIGTYPE_p_void IteratorNew() {
+    lock(UdmObject.GlobalLock) {
+      IntPtr cPtr = UmlPINVOKE.Association_set_IteratorNew(swigCPtr);
+      SWIGTYPE_p_void ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_void(cPtr, false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  /// <summary>
+  /// it must come from IteratorNew on this same set.
+  /// </summary>
+  public bool IteratorAtEnd(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock) {
+      bool ret = UmlPINVOKE.Association_set_IteratorAtEnd(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  /// <summary>
+  /// Advances it in place and returns nothing, so callers check IteratorAtEnd again before reading.
+  /// </summary>
+  public void IteratorNext(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock) {
+      UmlPINVOKE.Association_set_IteratorNext(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  /// <summary>
+  /// Each call makes a new owning Association wrapper, so reading one position twice produces two
+  /// distinct wrappers.
+  /// </summary>
+  public Association IteratorDeref(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock) {
+      Association ret = new Association(UmlPINVOKE.Association_set_IteratorDeref(swigCPtr, SWIGTYPE_p_void.getCPtr(it)), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
 }
 }

@@ -3,7 +3,7 @@ namespace Udm.Native.Uml {
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Udm.Native.Uml.Udm;
+using Udm.Native;
 using System.Runtime.InteropServices;
 
 public class Attribute_ChildrenAttr : IDisposable, IEnumerable<Attribute> {

@@ -1,7 +1,7 @@
 namespace Udm.Native.Uml {
 
 using System;
-using Udm.Native.Uml.Udm;
+using Udm.Native;
 using System.Runtime.InteropServices;
 
 public class Attribute_CrossAssocAttr : IDisposable {

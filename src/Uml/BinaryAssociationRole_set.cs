@@ -143,5 +143,68 @@ public partial class BinaryAssociationRole_set : System.IDisposable, System.Coll
       currentObject = null;
     }
   }
+
+  public void Clear() {
+    lock(UdmObject.GlobalLock)
+    {
+      UmlPINVOKE.BinaryAssociationRole_set_Clear(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  public void Add(BinaryAssociationRole x) {
+    lock(UdmObject.GlobalLock)
+    {
+      UmlPINVOKE.BinaryAssociationRole_set_Add(swigCPtr, BinaryAssociationRole.getCPtr(x));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  private uint size() {
+    uint ret = UmlPINVOKE.BinaryAssociationRole_set_size(swigCPtr);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public BinaryAssociationRole_set() : this(UmlPINVOKE.new_BinaryAssociationRole_set__SWIG_0(), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public SWIGTYPE_p_void IteratorNew() {
+    lock(UdmObject.GlobalLock)
+    {
+      IntPtr cPtr = UmlPINVOKE.BinaryAssociationRole_set_IteratorNew(swigCPtr);
+      SWIGTYPE_p_void ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_void(cPtr, false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public bool IteratorAtEnd(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock)
+    {
+      bool ret = UmlPINVOKE.BinaryAssociationRole_set_IteratorAtEnd(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public void IteratorNext(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock)
+    {
+      UmlPINVOKE.BinaryAssociationRole_set_IteratorNext(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  public BinaryAssociationRole IteratorDeref(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock)
+    {
+      BinaryAssociationRole ret = new BinaryAssociationRole(UmlPINVOKE.BinaryAssociationRole_set_IteratorDeref(swigCPtr, SWIGTYPE_p_void.getCPtr(it)), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
 }
 }

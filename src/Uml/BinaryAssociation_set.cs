@@ -147,5 +147,68 @@ public partial class BinaryAssociation_set : System.IDisposable, System.Collecti
       currentObject = null;
     }
   }
+
+  public void Clear() {
+    lock(UdmObject.GlobalLock)
+    {
+      UmlPINVOKE.BinaryAssociation_set_Clear(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  public void Add(BinaryAssociation x) {
+    lock(UdmObject.GlobalLock)
+    {
+      UmlPINVOKE.BinaryAssociation_set_Add(swigCPtr, BinaryAssociation.getCPtr(x));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  private uint size() {
+    uint ret = UmlPINVOKE.BinaryAssociation_set_size(swigCPtr);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public BinaryAssociation_set() : this(UmlPINVOKE.new_BinaryAssociation_set__SWIG_0(), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public SWIGTYPE_p_void IteratorNew() {
+    lock(UdmObject.GlobalLock)
+    {
+      IntPtr cPtr = UmlPINVOKE.BinaryAssociation_set_IteratorNew(swigCPtr);
+      SWIGTYPE_p_void ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_void(cPtr, false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public bool IteratorAtEnd(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock)
+    {
+      bool ret = UmlPINVOKE.BinaryAssociation_set_IteratorAtEnd(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public void IteratorNext(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock)
+    {
+      UmlPINVOKE.BinaryAssociation_set_IteratorNext(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  public BinaryAssociation IteratorDeref(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock)
+    {
+      BinaryAssociation ret = new BinaryAssociation(UmlPINVOKE.BinaryAssociation_set_IteratorDeref(swigCPtr, SWIGTYPE_p_void.getCPtr(it)), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
 }
 }

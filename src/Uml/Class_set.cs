@@ -146,5 +146,84 @@ public partial class Class_set : System.IDisposable, System.Collections.Generic.
       currentObject = null;
     }
   }
+
+  public void Clear() {
+    lock(UdmObject.GlobalLock)
+    {
+      UmlPINVOKE.Class_set_Clear(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  public void Add(Class x) {
+    lock(UdmObject.GlobalLock)
+    {
+      UmlPINVOKE.Class_set_Add(swigCPtr, Class.getCPtr(x));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  private uint size() {
+    uint ret = UmlPINVOKE.Class_set_size(swigCPtr);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public uint max_size() {
+    uint ret = UmlPINVOKE.Class_set_max_size(swigCPtr);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public Class_set() : this(UmlPINVOKE.new_Class_set__SWIG_0(), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Builds a new native set from other's handle; a null other passes a zero handle.
+  /// </summary>
+  public Class_set(Class_set other) : this(UmlPINVOKE.new_Class_set__SWIG_1(Class_set.getCPtr(other)), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public SWIGTYPE_p_void IteratorNew() {
+    lock(UdmObject.GlobalLock)
+    {
+      IntPtr cPtr = UmlPINVOKE.Class_set_IteratorNew(swigCPtr);
+      // A zero native pointer becomes null; a non-zero pointer is wrapped with ownership false.
+      SWIGTYPE_p_void ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_void(cPtr, false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public bool IteratorAtEnd(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock)
+    {
+      bool ret = UmlPINVOKE.Class_set_IteratorAtEnd(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public void IteratorNext(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock)
+    {
+      UmlPINVOKE.Class_set_IteratorNext(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  public Class IteratorDeref(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock)
+    {
+      // Each dereference builds a new owning Class wrapper, so every MoveNext yields a distinct
+      // managed object.
+      Class ret = new Class(UmlPINVOKE.Class_set_IteratorDeref(swigCPtr, SWIGTYPE_p_void.getCPtr(it)), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
 }
 }

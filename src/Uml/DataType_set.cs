@@ -150,5 +150,68 @@ public partial class DataType_set : System.IDisposable, System.Collections.Gener
       currentObject = null;
     }
   }
+
+  public void Clear() {
+    lock(UdmObject.GlobalLock)
+    {
+      UmlPINVOKE.DataType_set_Clear(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  public void Add(DataType x) {
+    lock(UdmObject.GlobalLock)
+    {
+      UmlPINVOKE.DataType_set_Add(swigCPtr, DataType.getCPtr(x));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  private uint size() {
+    uint ret = UmlPINVOKE.DataType_set_size(swigCPtr);
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public DataType_set() : this(UmlPINVOKE.new_DataType_set__SWIG_0(), true) {
+    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public SWIGTYPE_p_void IteratorNew() {
+    lock(UdmObject.GlobalLock)
+    {
+      IntPtr cPtr = UmlPINVOKE.DataType_set_IteratorNew(swigCPtr);
+      SWIGTYPE_p_void ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_void(cPtr, false);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public bool IteratorAtEnd(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock)
+    {
+      bool ret = UmlPINVOKE.DataType_set_IteratorAtEnd(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public void IteratorNext(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock)
+    {
+      UmlPINVOKE.DataType_set_IteratorNext(swigCPtr, SWIGTYPE_p_void.getCPtr(it));
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+  public DataType IteratorDeref(SWIGTYPE_p_void it) {
+    lock(UdmObject.GlobalLock)
+    {
+      DataType ret = new DataType(UmlPINVOKE.DataType_set_IteratorDeref(swigCPtr, SWIGTYPE_p_void.getCPtr(it)), true);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
 }
 }

@@ -2,7 +2,7 @@
  * Wraps a native archetype attribute behind a HandleRef so that a namespace's archetype can be
  * read as a managed Namespace. The object-based constructor creates the native object and owns it.
  * Dispose, whether called directly or by the finalizer, deletes it at most once and zeroes the
- * handle. Dispose and DeRef both run under Udm.UdmObject.GlobalLock.
+ * handle. Dispose and DeRef both run under Udm.Native.UdmObject.GlobalLock.
  */
 namespace Udm.Native.Uml {
 
@@ -24,7 +24,7 @@ public class Namespace_ArchetypeAttr : System.IDisposable {
   }
 
   public virtual void Dispose() {
-    lock(Udm.UdmObject.GlobalLock) {
+    lock(Udm.Native.UdmObject.GlobalLock) {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           // Ownership is cleared before the delete, so a later Dispose, such as the finalizer
@@ -44,7 +44,7 @@ public class Namespace_ArchetypeAttr : System.IDisposable {
   }
 
   public Namespace DeRef() {
-    lock(Udm.UdmObject.GlobalLock) {
+    lock(Udm.Native.UdmObject.GlobalLock) {
       Namespace ret = new Namespace(UmlPINVOKE.Namespace_ArchetypeAttr_DeRef(swigCPtr), true);
       if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
       return ret;

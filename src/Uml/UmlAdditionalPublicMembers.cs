@@ -39,7 +39,7 @@ namespace Udm.Native.Uml
             }
         }
 
-        public CompositionParentRole_AssocEndAttr(Udm.Native.Uml.ObjectImpl i, Udm.Native.Uml.AssociationRole m) : this(global::Udm.Native.Uml.UmlPINVOKE.new_CompositionParentRole_AssocEndAttr(Udm.Native.Uml.ObjectImpl.getCPtr(i), Udm.Native.Uml.AssociationRole.getCPtr(m)), true) {
+        public CompositionParentRole_AssocEndAttr(Udm.Native.ObjectImpl i, Udm.Native.Uml.AssociationRole m) : this(global::Udm.Native.Uml.UmlPINVOKE.new_CompositionParentRole_AssocEndAttr(Udm.Native.ObjectImpl.getCPtr(i), Udm.Native.Uml.AssociationRole.getCPtr(m)), true) {
           if (global::Udm.Native.Uml.UmlPINVOKE.SWIGPendingException.Pending) throw global::Udm.Native.Uml.UmlPINVOKE.SWIGPendingException.Retrieve();
         }
 
@@ -127,7 +127,7 @@ namespace Udm.Native.Uml
             }
         }
 
-        public CompositionParentRole_ChildAttr(Udm.Native.Uml.ObjectImpl i, Udm.Native.Uml.CompositionChildRole m) : this(global::Udm.Native.Uml.UmlPINVOKE.new_CompositionParentRole_ChildAttr(Udm.Native.Uml.ObjectImpl.getCPtr(i), Udm.Native.Uml.CompositionChildRole.getCPtr(m)), true) {
+        public CompositionParentRole_ChildAttr(Udm.Native.ObjectImpl i, Udm.Native.Uml.CompositionChildRole m) : this(global::Udm.Native.Uml.UmlPINVOKE.new_CompositionParentRole_ChildAttr(Udm.Native.ObjectImpl.getCPtr(i), Udm.Native.Uml.CompositionChildRole.getCPtr(m)), true) {
           if (global::Udm.Native.Uml.UmlPINVOKE.SWIGPendingException.Pending) throw global::Udm.Native.Uml.UmlPINVOKE.SWIGPendingException.Retrieve();
         }
 

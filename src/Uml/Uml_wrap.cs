@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Collections;
         using System.Collections.Generic;
         using Udm;
-                using Udm.Native.Attribute;
+                using Udm.Native;
 
 
 public class TaggedValue_ChildrenAttr : IDisposable, IEnumerable<TaggedValue>
