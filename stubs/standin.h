@@ -60,6 +60,7 @@ struct Node {
   std::map<Node *, Value> attrs;  // by meta Attribute: values set on this object
   std::map<Node *, Value> temps;  // temporary attributes by meta Attribute, never saved
   std::map<Node *, std::vector<Node *>> links;  // by meta AssociationRole: the peers it leads to
+  std::map<Node *, Node *> ends;  // an object of an association class: its end at each role
   Node *archetype = nullptr;
   bool subtype = false, realArchetype = false;
   std::vector<Node *> derived, instances;
