@@ -129,6 +129,10 @@ struct NodeSet {
   std::vector<std::unique_ptr<size_t>> iterators;
   void add(Node *n);  // keeps the order and uniqueness
 };
+// An AssociationRoleInfo* (new_AssociationRoleInfo, DataNetwork_GetAssociationRoleInfo).
+struct RoleInfo {
+  bool has_direction = false, is_src = false;
+};
 // X_vector: its items are handles by value, so getitem can return a pointer into it.
 struct ObjVec {
   std::vector<Obj> items;

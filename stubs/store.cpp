@@ -232,6 +232,7 @@ Node *childRoleFor(Node *parent, Node *childRole, Node *childType) {
 
 void setParent(Node *o, Node *parent, Node *childRole) {
   if (!o) fail("null object", EXC_NULL_REFERENCE);
+  Node *role = parent ? childRoleFor(parent, childRole, o->type) : nullptr;  // fails before any change
   if (o->parent) {
     auto &c = o->parent->children;
     c.erase(std::remove(c.begin(), c.end(), o), c.end());
@@ -239,7 +240,7 @@ void setParent(Node *o, Node *parent, Node *childRole) {
   o->parent = nullptr;
   o->childRole = nullptr;
   if (!parent) return;
-  o->childRole = childRoleFor(parent, childRole, o->type);
+  o->childRole = role;
   o->parent = parent;
   parent->children.push_back(o);
   o->detached = false;

@@ -94,6 +94,11 @@ class UmlPINVOKE {
 
   protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
 
+  // A static constructor makes the helper above start before the first entry point is called,
+  // so native errors always reach a registered callback.
+  static UmlPINVOKE() {
+  }
+
     public class SWIGPendingException {
       [ThreadStatic]
       private static Exception pendingException = null;
