@@ -264,17 +264,28 @@ Node *createChild(Node *parent, Node *childRole, Node *type, Node *archetype, bo
   return c;
 }
 
+// Takes o and its subtree out of the model: out of o's parent, out of every link and archetype
+// relation, so that nothing left in the model refers to them.
+static void release(Node *n) {
+  std::map<Node *, std::vector<Node *>> links = n->links;
+  for (auto &l : links)
+    for (Node *p : l.second) unlink(n, l.first, p);
+  if (Node *a = n->archetype) {
+    auto &list = n->subtype ? a->derived : a->instances;
+    list.erase(std::remove(list.begin(), list.end(), n), list.end());
+    n->archetype = nullptr;
+  }
+  for (auto *list : {&n->derived, &n->instances}) {
+    for (Node *d : *list) d->archetype = nullptr;
+    list->clear();
+  }
+  for (Node *c : n->children) release(c);
+}
+
 void detach(Node *o) {
   if (!o) fail("null object", EXC_NULL_REFERENCE);
   setParent(o, nullptr, nullptr);
-  std::map<Node *, std::vector<Node *>> links = o->links;
-  for (auto &l : links)
-    for (Node *p : l.second) unlink(o, l.first, p);
-  if (Node *a = o->archetype) {
-    auto &list = o->subtype ? a->derived : a->instances;
-    list.erase(std::remove(list.begin(), list.end(), o), list.end());
-    o->archetype = nullptr;
-  }
+  release(o);
   o->detached = true;
 }
 

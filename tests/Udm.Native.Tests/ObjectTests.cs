@@ -357,6 +357,13 @@ public class ObjectTests
         Assert.Empty(b.getAssociation(CitedBy));
         Assert.Empty(a.getAssociation(Cites));
         Assert.Empty(loan.getAssociation(Borrowed, 1));
+
+        // A detached archetype, with the children its instance derived from it, leaves the instance.
+        var c = shelf.createChild(Books, Book);
+        var instance = shelf.createChild(Books, Book, c, false);
+        c.detach();
+        Assert.Null(instance.getArchetype());
+        Assert.False(instance.isInstance());
     }
 
     [Fact]
