@@ -249,6 +249,7 @@ void setParent(Node *o, Node *parent, Node *childRole) {
 Node *createChild(Node *parent, Node *childRole, Node *type, Node *archetype, bool subtype,
                   bool realArchetype) {
   Node *role = childRoleFor(parent, childRole, type);
+  if (boolean(type, "Class.isAbstract")) fail("class " + name(type) + " is abstract", EXC_ARGUMENT);
   if (archetype && archetype->type != type)
     fail("the archetype is of class " + name(archetype->type) + ", not " + name(type), EXC_ARGUMENT);
   Node *c = newNode(parent->dn, type);
@@ -348,6 +349,11 @@ void unlink(Node *a, Node *role, Node *b) {
 }
 
 void setLinks(Node *o, Node *role, const std::vector<Node *> &ps) {
+  Node *other = theOther(role);
+  for (Node *p : ps) {
+    if (!p) fail("null peer", EXC_ARGUMENT_NULL);
+    checkRole(p, other);
+  }
   for (Node *p : linked(o, role)) unlink(o, role, p);
   for (Node *p : ps) link(o, role, p);
 }
