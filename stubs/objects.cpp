@@ -144,7 +144,6 @@ Node *newChild(Node *o, Node *role, Node *meta, Node *arch, bool subtype, bool r
   if (!meta && arch) meta = arch->type;
   if (!meta && role) meta = peer(role, "CompositionChildRole.target");
   if (!meta) fail("the class of the new object is not given", EXC_ARGUMENT_NULL);
-  if (boolean(meta, "Class.isAbstract")) fail("class " + name(meta) + " is abstract", EXC_ARGUMENT);
   if (arch && inside(o, arch)) fail("an object cannot be derived inside its own archetype", EXC_ARGUMENT);
   Node *c = derive(o, role, meta, arch, subtype, real);
   extras[c].safeType = safeType;
