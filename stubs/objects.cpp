@@ -18,8 +18,10 @@
 // instance or subtype of each of the archetype's children; those have real_archetype false, as
 // they follow their parent rather than an archetype named by the caller.
 // Association modes (the mode of getAssociation / setAssociation):
-//   0 TARGET_FROM_PEER (the default): the peers the role leads to from this object, linked
-//     directly (connectTo and mode 0 set these links; both ends see them).
+//   0 TARGET_FROM_PEER (the default): the peers the role leads to from this object: first those
+//     linked directly (connectTo and mode 0 set these links; both ends see them), then, where the
+//     association has a class, the end at the role of each association-class object whose end at
+//     the other role is this object.
 //   1 TARGET_FROM_CLASS: this object is of the association's class (an association-class object);
 //     the answer is its end at the role: Node::ends[role], the object of the role's target class.
 //   2 CLASS_FROM_TARGET: the association-class objects that connect this object by the role, that
@@ -196,7 +198,15 @@ std::vector<Node *> classObjects(Node *o, Node *role) {
 std::vector<Node *> association(Node *o, Node *role, int mode) {
   typed(o);
   switch (mode) {
-  case TARGET_FROM_PEER: return linked(o, role);
+  case TARGET_FROM_PEER: {
+    std::vector<Node *> out = linked(o, role);
+    if (peer(composition(role), "Association.assocClass"))
+      for (Node *c : classObjects(o, role)) {
+        auto it = c->ends.find(role);
+        if (it != c->ends.end()) out.push_back(it->second);
+      }
+    return out;
+  }
   case TARGET_FROM_CLASS: {
     checkClassObject(o, role);
     auto it = o->ends.find(role);

@@ -334,9 +334,10 @@ public class ObjectTests
         Same(new[] { ann }, loan.getAssociation(Borrower, 1));
         Same(new[] { book }, loan.getAssociation(Borrowed, 1));
         Same(new[] { loan }, ann.getAssociation(Borrowed, 2));
-        Assert.Empty(book.getAssociation(Borrower, 0));
-        book.setAssociation(Borrower, V(ann), 0);
+        Same(new[] { ann }, book.getAssociation(Borrower, 0));
         Same(new[] { book }, ann.getAssociation(Borrowed));
+        other.setAssociation(Borrower, V(ann), 0);
+        Same(new[] { other, book }, ann.getAssociation(Borrowed));
         other.setAssociation(Borrower, V(loan), 2);
         Assert.Empty(book.getAssociation(Borrower, 2));
         Assert.Throws<ArgumentException>(() => book.getAssociation(Borrower, 1));
