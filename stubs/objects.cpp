@@ -27,9 +27,10 @@
 //   2 CLASS_FROM_TARGET: the association-class objects that connect this object by the role, that
 //     is those whose end at the other role is this object.
 // Libraries: AttachLibrary copies a library's tree (attributes, children, the links and archetypes
-// inside it) as a new child, a library root named lib_name; links leading out of it are not
-// copied. createLibRootChild makes a new, empty library root as a child; getLibRoots lists the
-// library roots among the children; an object inside a library root is a library object.
+// inside it) under this object as a new library root named lib_name, in no child role, whatever
+// the compositions allow; the objects inside keep their child roles, and links leading out of it
+// are not copied. createLibRootChild makes a new, empty library root in the same way; getLibRoots
+// lists the library roots among the children; an object inside a library root is a library object.
 // The `direct` flags change nothing here: both ends of a link or a parent are always kept in step.
 #include "standin.h"
 #include <algorithm>
@@ -294,13 +295,12 @@ bool isLibObject(Node *o) {
   return false;
 }
 
-Node *copyTree(Node *src, Node *parent, Node *role, std::map<Node *, Node *> &copies) {
-  Node *c = createChild(parent, role, src->type);
+Node *copyTree(Node *src, Node *parent, bool libRoot, std::map<Node *, Node *> &copies) {
+  Node *c = createChild(parent, src->childRole, src->type, nullptr, false, true, libRoot);
   c->attrs = src->attrs;
-  c->libRoot = src->libRoot;
   c->libName = src->libName;
   copies[src] = c;
-  for (Node *k : src->children) copyTree(k, c, k->childRole, copies);
+  for (Node *k : src->children) copyTree(k, c, k->libRoot, copies);
   return c;
 }
 
@@ -310,7 +310,7 @@ Node *attachLibrary(Node *o, void *srcH, const char *libName, void *copyMap) {
   if (!libName) fail("null library name", EXC_ARGUMENT_NULL);
   if (inside(o, src)) fail("a library cannot be attached inside itself", EXC_ARGUMENT);
   std::map<Node *, Node *> copies;
-  Node *root = copyTree(src, o, nullptr, copies);
+  Node *root = copyTree(src, o, true, copies);
   auto copyOf = [&](Node *n) {
     auto it = copies.find(n);
     return it == copies.end() ? nullptr : it->second;
@@ -329,7 +329,6 @@ Node *attachLibrary(Node *o, void *srcH, const char *libName, void *copyMap) {
       (c->subtype ? ac->derived : ac->instances).push_back(c);
     }
   }
-  root->libRoot = true;
   root->libName = libName;
   if (copyMap)
     for (auto &kv : copies) (*static_cast<std::map<Node *, Node *> *>(copyMap))[kv.first] = kv.second;
@@ -337,8 +336,10 @@ Node *attachLibrary(Node *o, void *srcH, const char *libName, void *copyMap) {
 }
 
 Node *newLibRoot(Node *o, void *meta, bool safeType) {
-  Node *c = newChild(o, nullptr, node(meta), nullptr, false, true, safeType);
-  c->libRoot = true;
+  typed(o);
+  if (!node(meta)) fail("the class of the new object is not given", EXC_ARGUMENT_NULL);
+  Node *c = createChild(o, nullptr, node(meta), nullptr, false, true, true);
+  extras[c].safeType = safeType;
   return c;
 }
 

@@ -171,10 +171,11 @@ Value value(Node *o, Node *attr);                      // own, else the archetyp
 void setValue(Node *o, Node *attr, const Value &v);
 
 // Composition: the child role that fits a parent and a child class; fails when none or several do.
+// A library root (libRoot) sits under its parent in no child role, whatever the compositions allow.
 Node *childRoleFor(Node *parent, Node *childRole, Node *childType);
 Node *createChild(Node *parent, Node *childRole, Node *type, Node *archetype = nullptr,
-                  bool subtype = false, bool realArchetype = true);
-void setParent(Node *o, Node *parent, Node *childRole);
+                  bool subtype = false, bool realArchetype = true, bool libRoot = false);
+void setParent(Node *o, Node *parent, Node *childRole, bool libRoot = false);
 void detach(Node *o);  // out of its parent, its links and its archetype's lists
 std::vector<Node *> children(Node *o, Node *childRole, Node *kind);
 Node *parentBy(Node *o, Node *parentRole);  // the parent when it sits in that role's composition

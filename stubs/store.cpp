@@ -230,9 +230,9 @@ Node *childRoleFor(Node *parent, Node *childRole, Node *childType) {
   return fit[0];
 }
 
-void setParent(Node *o, Node *parent, Node *childRole) {
+void setParent(Node *o, Node *parent, Node *childRole, bool libRoot) {
   if (!o) fail("null object", EXC_NULL_REFERENCE);
-  Node *role = parent ? childRoleFor(parent, childRole, o->type) : nullptr;  // fails before any change
+  Node *role = parent && !libRoot ? childRoleFor(parent, childRole, o->type) : nullptr;  // fails before any change
   if (o->parent) {
     auto &c = o->parent->children;
     c.erase(std::remove(c.begin(), c.end(), o), c.end());
@@ -247,14 +247,15 @@ void setParent(Node *o, Node *parent, Node *childRole) {
 }
 
 Node *createChild(Node *parent, Node *childRole, Node *type, Node *archetype, bool subtype,
-                  bool realArchetype) {
-  Node *role = childRoleFor(parent, childRole, type);
+                  bool realArchetype, bool libRoot) {
+  Node *role = libRoot ? nullptr : childRoleFor(parent, childRole, type);
   if (boolean(type, "Class.isAbstract")) fail("class " + name(type) + " is abstract", EXC_ARGUMENT);
   if (archetype && archetype->type != type)
     fail("the archetype is of class " + name(archetype->type) + ", not " + name(type), EXC_ARGUMENT);
   Node *c = newNode(parent->dn, type);
   c->parent = parent;
   c->childRole = role;
+  c->libRoot = libRoot;
   parent->children.push_back(c);
   if (archetype) {
     c->archetype = archetype;

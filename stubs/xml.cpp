@@ -3,7 +3,8 @@
 // The form is the stand-in's own, plain one: an element per object, named by its class (with the
 // prefix of its Uml namespace when a URI is mapped to that namespace); _id, _role (its child role),
 // its attribute values, its links as lists of ids by role name, _end.<role> for the ends of an
-// object of an association class, _archetype/_subtype/_real, _libroot/_libname.
+// object of an association class, _archetype/_subtype/_real, _libroot/_libname (a library root has no
+// _role: it sits under its parent in no child role).
 // Arrays are written as items each followed by ';' ('\' escapes '\' and ';'). Temporary and
 // nonpersistent values are not written. Schemas are held, never used to validate.
 #include "standin.h"
@@ -242,8 +243,9 @@ struct Reader {
     if (id.empty() || *end || n <= 0) fail("element " + className(cls) + " has no valid _id", EXC_IO);
     Node *o = newNode(dn, cls, n);
     std::string role = prop(el, "_role");
+    o->libRoot = prop(el, "_libroot") == "true";  // under its parent in no child role
     if (!parent) dn->root = o;
-    else setParent(o, parent, role.empty() ? nullptr : childRoleNamed(parent->type, cls, role));
+    else setParent(o, parent, role.empty() ? nullptr : childRoleNamed(parent->type, cls, role), o->libRoot);
     for (xmlAttrPtr a = el->properties; a; a = a->next) {
       std::string k = (const char *)a->name;
       if (k[0] == '_' || (a->ns && std::string((const char *)a->ns->href) == XSI)) continue;
@@ -254,7 +256,6 @@ struct Reader {
       else if (!roleNamed(cls, k))
         fail("class " + className(cls) + " has no attribute or association role " + k, EXC_IO);
     }
-    if (prop(el, "_libroot") == "true") o->libRoot = true;
     o->libName = prop(el, "_libname");
     late.push_back({o, el});
     for (xmlNodePtr c = el->children; c; c = c->next)

@@ -246,20 +246,28 @@ public class ObjectTests
         var (x, y) = (lib.createChild(Books, Book), lib.createChild(Books, Book));
         x.setStringAttr(Title, "Lib book");
         x.connectTo(Cites, y);
-        var root = NewShelf();
+        var dn = DomDataNetwork.factory(Meta);
+        dn.CreateNewToString(Loc, Book);  // a Book holds no Book and no Shelf
+        var root = dn.GetRootObject().__impl();
         var copy = root.AttachLibrary(lib, "mylib");
         Assert.True(copy.isLibRoot() && copy.getLibraryName(""));
         Same(new[] { copy }, root.getLibRoots());
-        var books = copy.getChildren(Books, null);
-        Assert.Equal("Lib book", books[0].getStringAttr(Title));
-        Same(new[] { books[1] }, books[0].getAssociation(Cites));
-        Assert.Equal((true, false, false), (books[0].isLibObject(), root.isLibObject(), lib.isLibRoot()));
+        Assert.Equal((true, false, false), (copy.getChildren(Books, null)[0].isLibObject(), root.isLibObject(), lib.isLibRoot()));
         copy.setLibraryName("renamed");
-        var empty = root.createLibRootChild(Shelf);
+        var empty = root.createLibRootChild(Book);
         Assert.True(empty.isLibRoot() && empty.getChildren(null, null).Count == 0);
         root.AttachLibrary(lib, "again", null);
-        Assert.Equal(3, root.getLibRoots().Count);
         Assert.Throws<InvalidOperationException>(() => root.setLibraryName("x"));
+
+        var back = DomDataNetwork.factory(Meta);
+        back.OpenExistingFromString(dn.Str(), Loc);
+        var roots = back.GetRootObject().__impl().getLibRoots();
+        Assert.Equal(3, roots.Count);
+        var books = roots[0].getChildren(Books, null);
+        Assert.Equal("Lib book", books[0].getStringAttr(Title));
+        Same(new[] { books[1] }, books[0].getAssociation(Cites));
+        Assert.True(books[0].isLibObject() && roots[1].isLibRoot());
+        Assert.Contains("renamed", back.Str());
     }
 
     [Fact] // Job 15
