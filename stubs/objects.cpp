@@ -132,8 +132,9 @@ void setChildrenOf(Node *o, Node *role, void *v) {
   for (Node *c : items) placeUnder(c, o, role);
 }
 
-Node *derive(Node *parent, Node *role, Node *type, Node *arch, bool subtype, bool real) {
-  Node *c = createChild(parent, role, type, arch, subtype, real);
+Node *derive(Node *parent, Node *role, Node *type, Node *arch, bool subtype, bool real,
+             bool libRoot = false) {
+  Node *c = createChild(parent, role, type, arch, subtype, real, libRoot);
   if (arch) {
     std::vector<Node *> kids = arch->children;
     for (Node *k : kids) derive(c, k->childRole, k->type, k, subtype, false);
@@ -141,14 +142,15 @@ Node *derive(Node *parent, Node *role, Node *type, Node *arch, bool subtype, boo
   return c;
 }
 
-Node *newChild(Node *o, Node *role, Node *meta, Node *arch, bool subtype, bool real, bool safeType) {
+Node *newChild(Node *o, Node *role, Node *meta, Node *arch, bool subtype, bool real, bool safeType,
+               bool libRoot = false) {
   typed(o);
   if (arch) typed(arch);
   if (!meta && arch) meta = arch->type;
   if (!meta && role) meta = peer(role, "CompositionChildRole.target");
   if (!meta) fail("the class of the new object is not given", EXC_ARGUMENT_NULL);
   if (arch && inside(o, arch)) fail("an object cannot be derived inside its own archetype", EXC_ARGUMENT);
-  Node *c = derive(o, role, meta, arch, subtype, real);
+  Node *c = derive(o, role, meta, arch, subtype, real, libRoot);
   extras[c].safeType = safeType;
   return c;
 }
@@ -336,11 +338,7 @@ Node *attachLibrary(Node *o, void *srcH, const char *libName, void *copyMap) {
 }
 
 Node *newLibRoot(Node *o, void *meta, bool safeType) {
-  typed(o);
-  if (!node(meta)) fail("the class of the new object is not given", EXC_ARGUMENT_NULL);
-  Node *c = createChild(o, nullptr, node(meta), nullptr, false, true, true);
-  extras[c].safeType = safeType;
-  return c;
+  return newChild(o, nullptr, node(meta), nullptr, false, true, safeType, true);
 }
 
 std::vector<Node *> libRoots(Node *o) {
