@@ -127,9 +127,11 @@ public class NullObject : ObjectImpl {
   /// returning a partial string.
   /// </summary>
   public override string toString() {
-    string ret = UdmPINVOKE.NullObject_toString(swigCPtr);
-    if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      string ret = UdmPINVOKE.NullObject_toString(swigCPtr);
+      if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   /// <summary>
@@ -150,9 +152,11 @@ public class NullObject : ObjectImpl {
   /// its handle, and a queued native error is thrown in place of the value.
   /// </summary>
   public override string getStringAttr(global::Udm.Native.Uml.Attribute meta) {
-    string ret = UdmPINVOKE.NullObject_getStringAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
-    if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      string ret = UdmPINVOKE.NullObject_getStringAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
+      if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   /// <summary>
@@ -211,9 +215,11 @@ public class NullObject : ObjectImpl {
   /// sees a value from a call that failed.
   /// </summary>
   public override long getIntegerAttr(global::Udm.Native.Uml.Attribute meta) {
-    long ret = UdmPINVOKE.NullObject_getIntegerAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
-    if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      long ret = UdmPINVOKE.NullObject_getIntegerAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
+      if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   /// <summary>
