@@ -71,9 +71,11 @@ public class ObjectImpl : System.IDisposable {
   }
 
   public virtual string getStringAttr(global::Udm.Native.Uml.Attribute meta) {
-    string ret = UdmPINVOKE.ObjectImpl_getStringAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
-    if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      string ret = UdmPINVOKE.ObjectImpl_getStringAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
+      if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public virtual void setStringAttr(global::Udm.Native.Uml.Attribute meta, string a, bool direct) {
@@ -113,9 +115,11 @@ public class ObjectImpl : System.IDisposable {
   }
 
   public virtual long getIntegerAttr(global::Udm.Native.Uml.Attribute meta) {
-    long ret = UdmPINVOKE.ObjectImpl_getIntegerAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
-    if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      long ret = UdmPINVOKE.ObjectImpl_getIntegerAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
+      if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public virtual void setIntegerAttr(global::Udm.Native.Uml.Attribute meta, long a, bool direct) {
@@ -442,9 +446,11 @@ public class ObjectImpl : System.IDisposable {
   }
 
   public string getTempStringAttr(global::Udm.Native.Uml.Attribute meta) {
-    string ret = UdmPINVOKE.ObjectImpl_getTempStringAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
-    if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      string ret = UdmPINVOKE.ObjectImpl_getTempStringAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
+      if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public void setTempStringAttr(global::Udm.Native.Uml.Attribute meta, string a, bool direct) {
@@ -462,9 +468,11 @@ public class ObjectImpl : System.IDisposable {
   }
 
   public long getTempIntegerAttr(global::Udm.Native.Uml.Attribute meta) {
-    long ret = UdmPINVOKE.ObjectImpl_getTempIntegerAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
-    if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      long ret = UdmPINVOKE.ObjectImpl_getTempIntegerAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
+      if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public void setTempIntegerAttr(global::Udm.Native.Uml.Attribute meta, SWIGTYPE_p___int64 a, bool direct) {
@@ -782,9 +790,11 @@ public class ObjectImpl : System.IDisposable {
   }
 
   public virtual string toString() {
-    string ret = UdmPINVOKE.ObjectImpl_toString(swigCPtr);
-    if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      string ret = UdmPINVOKE.ObjectImpl_toString(swigCPtr);
+      if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public virtual void getChildRole(ObjectImpl c, global::Udm.Native.Uml.CompositionChildRole ret) {
