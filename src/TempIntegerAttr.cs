@@ -42,9 +42,11 @@ public class TempIntegerAttr : IDisposable {
   }
 
   public long Get() {
-    long ret = UdmPINVOKE.TempIntegerAttr_Get(swigCPtr);
-    if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      long ret = UdmPINVOKE.TempIntegerAttr_Get(swigCPtr);
+      if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public TempIntegerAttr Set(SWIGTYPE_p___int64 a) {
