@@ -42,9 +42,11 @@ public class TempStringAttr : IDisposable {
   }
 
   public string Get() {
-    string ret = UdmPINVOKE.TempStringAttr_Get(swigCPtr);
-    if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      string ret = UdmPINVOKE.TempStringAttr_Get(swigCPtr);
+      if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public TempStringAttr Set(string a) {
