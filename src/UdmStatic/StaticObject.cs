@@ -240,9 +240,11 @@ public class StaticObject : ObjectImpl {
   }
 
   public override string getStringAttr(global::Udm.Native.Uml.Attribute meta) {
-    string ret = UdmStaticPINVOKE.StaticObject_getStringAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
-    if (UdmStaticPINVOKE.SWIGPendingException.Pending) throw UdmStaticPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      string ret = UdmStaticPINVOKE.StaticObject_getStringAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
+      if (UdmStaticPINVOKE.SWIGPendingException.Pending) throw UdmStaticPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public override void setStringAttr(global::Udm.Native.Uml.Attribute meta, string a, bool direct) {
@@ -282,9 +284,11 @@ public class StaticObject : ObjectImpl {
   }
 
   public override long getIntegerAttr(global::Udm.Native.Uml.Attribute meta) {
-    long ret = UdmStaticPINVOKE.StaticObject_getIntegerAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
-    if (UdmStaticPINVOKE.SWIGPendingException.Pending) throw UdmStaticPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      long ret = UdmStaticPINVOKE.StaticObject_getIntegerAttr(swigCPtr, global::Udm.Native.Uml.Attribute.getCPtr(meta));
+      if (UdmStaticPINVOKE.SWIGPendingException.Pending) throw UdmStaticPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public override void setIntegerAttr(global::Udm.Native.Uml.Attribute meta, long a, bool direct) {
