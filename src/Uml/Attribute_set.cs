@@ -176,8 +176,7 @@ public class Attribute_set : System.IDisposable, System.Collections.Generic.IEnu
       collectionRef = collection;
       iterator = null;
       currentObject = null;
-      // The size is captured once here. Only Reset compares it with the live Count; MoveNext never
-      // does.
+      // The size is captured once here. Reset and MoveNext compare it with the live Count.
       currentSize = collectionRef.Count;
     }
 
@@ -200,6 +199,8 @@ public class Attribute_set : System.IDisposable, System.Collections.Generic.IEnu
     }
   
     public bool MoveNext() {
+      if (collectionRef.Count != currentSize)
+        throw new System.InvalidOperationException("Collection modified.");
       if (iterator == null)
         iterator = collectionRef.IteratorNew();
       if (collectionRef.IteratorAtEnd(iterator))

@@ -7,8 +7,9 @@ using UmlApi = Udm.Native.Uml.Uml;
 namespace Udm.Native.Tests;
 
 // The rules of the Uml containers: a set keeps each object once, in the store's order (the order
-// the objects were made in), whatever order they were added in; a vector keeps its items in the
-// order the caller gives and checks its indexes and ranges as List<T> does.
+// the objects were made in), whatever order they were added in, and its enumerator stops with an
+// error once the set changes size; a vector keeps its items in the order the caller gives and
+// checks its indexes and ranges as List<T> does.
 public class UmlContainerTests
 {
     static Class Named(string name)
@@ -39,6 +40,12 @@ public class UmlContainerTests
         Assert.Empty(set);
         Assert.Equal(new[] { "a", "b", "c" }, Names(copy));
         Assert.Throws<ArgumentNullException>(() => set.Add(null));
+
+        var attributes = new Attribute_set { UmlApi.CreateAttribute() };
+        Assert.Throws<InvalidOperationException>(() =>
+        {
+            foreach (var _ in attributes) attributes.Clear();
+        });
     }
 
     [Fact]
