@@ -126,7 +126,7 @@ using System.Collections;
         }
 
         /// <summary>
-        /// Narrows the native unsigned size to int; size() is called without the global lock.
+        /// Narrows the native unsigned size to int; size() is called under the global lock.
         /// </summary>
         public int Count {
           get {
@@ -293,18 +293,22 @@ using System.Collections;
         }
 
         /// <summary>
-        /// size() and capacity() run without the global lock, unlike the other native calls here.
+        /// size() and capacity() run under the global lock, like the other native calls here.
         /// </summary>
         private uint size() {
-          uint ret = UdmPINVOKE.double_vector_size(swigCPtr);
-          if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-          return ret;
+          lock(Udm.Native.UdmObject.GlobalLock) {
+            uint ret = UdmPINVOKE.double_vector_size(swigCPtr);
+            if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+          }
         }
 
         private uint capacity() {
-          uint ret = UdmPINVOKE.double_vector_capacity(swigCPtr);
-          if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-          return ret;
+          lock(Udm.Native.UdmObject.GlobalLock) {
+            uint ret = UdmPINVOKE.double_vector_capacity(swigCPtr);
+            if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+          }
         }
 
         /// <summary>
