@@ -131,7 +131,7 @@ using System.Collections;
         }
 
         /// <summary>
-        /// Narrows the native unsigned size to int; size() runs without taking the global lock.
+        /// Narrows the native unsigned size to int; size() runs under the global lock.
         /// </summary>
         public int Count {
           get {
@@ -302,18 +302,22 @@ using System.Collections;
         }
 
         /// <summary>
-        /// Neither size() nor capacity() takes the global lock, unlike the other native calls.
+        /// size() and capacity() take the global lock, like the other native calls.
         /// </summary>
         private uint size() {
-          uint ret = UdmPINVOKE.DataNetworkSpecifier_vector_size(swigCPtr);
-          if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-          return ret;
+          lock(Udm.Native.UdmObject.GlobalLock) {
+            uint ret = UdmPINVOKE.DataNetworkSpecifier_vector_size(swigCPtr);
+            if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+          }
         }
 
         private uint capacity() {
-          uint ret = UdmPINVOKE.DataNetworkSpecifier_vector_capacity(swigCPtr);
-          if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-          return ret;
+          lock(Udm.Native.UdmObject.GlobalLock) {
+            uint ret = UdmPINVOKE.DataNetworkSpecifier_vector_capacity(swigCPtr);
+            if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+          }
         }
 
         /// <summary>

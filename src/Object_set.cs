@@ -136,9 +136,11 @@ public class Object_set : System.IDisposable, System.Collections.Generic.IEnumer
   }
 
   private uint size() {
-    uint ret = UdmPINVOKE.Object_set_size(swigCPtr);
-    if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UdmPINVOKE.Object_set_size(swigCPtr);
+      if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public Object_set() : this(UdmPINVOKE.new_Object_set__SWIG_0(), true) {

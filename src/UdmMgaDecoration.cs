@@ -305,19 +305,23 @@ namespace Udm.Native {
         }
 
         /// <summary>
-        /// Called without taking GlobalLock; Count, the Capacity setter and the enumerator's size
+        /// Runs under GlobalLock; Count, the Capacity setter and the enumerator's size
         /// checks go through here.
         /// </summary>
         private uint size() {
-            uint ret = UdmPINVOKE.ObjectImpl_vector_size(swigCPtr);
-            if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
+            lock(UdmObject.GlobalLock) {
+              uint ret = UdmPINVOKE.ObjectImpl_vector_size(swigCPtr);
+              if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+              return ret;
+            }
         }
 
         private uint capacity() {
-            uint ret = UdmPINVOKE.ObjectImpl_vector_capacity(swigCPtr);
-            if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
+            lock(UdmObject.GlobalLock) {
+              uint ret = UdmPINVOKE.ObjectImpl_vector_capacity(swigCPtr);
+              if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+              return ret;
+            }
         }
 
         private void reserve(uint n) {

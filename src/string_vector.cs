@@ -207,15 +207,19 @@ using System.Collections;
         }
 
         private uint size() {
-          uint ret = UdmPINVOKE.string_vector_size(swigCPtr);
-          if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-          return ret;
+          lock(Udm.Native.UdmObject.GlobalLock) {
+            uint ret = UdmPINVOKE.string_vector_size(swigCPtr);
+            if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+          }
         }
 
         private uint capacity() {
-          uint ret = UdmPINVOKE.string_vector_capacity(swigCPtr);
-          if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-          return ret;
+          lock(Udm.Native.UdmObject.GlobalLock) {
+            uint ret = UdmPINVOKE.string_vector_capacity(swigCPtr);
+            if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+          }
         }
 
         private void reserve(uint n) {

@@ -162,15 +162,19 @@ public partial class AssociationRole_set : System.IDisposable, System.Collection
   }
 
   private uint size() {
-    uint ret = UmlPINVOKE.AssociationRole_set_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.AssociationRole_set_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public uint max_size() {
-    uint ret = UmlPINVOKE.AssociationRole_set_max_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.AssociationRole_set_max_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   /// <summary>

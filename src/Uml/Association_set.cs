@@ -161,15 +161,19 @@ public partial class Association_set : System.IDisposable, System.Collections.Ge
   }
 
   private uint size() {
-    uint ret = UmlPINVOKE.Association_set_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.Association_set_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public uint max_size() {
-    uint ret = UmlPINVOKE.Association_set_max_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.Association_set_max_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   /// <summary>

@@ -260,18 +260,22 @@ public class Association_vector : IDisposable, IEnumerable<Association>, IEnumer
   }
 
   /// <summary>
-  /// Takes no lock of its own; Count and the Capacity setter call it.
+  /// Takes the global lock; Count and the Capacity setter call it.
   /// </summary>
   private uint size() {
-    uint ret = UmlPINVOKE.Association_vector_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.Association_vector_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   private uint capacity() {
-    uint ret = UmlPINVOKE.Association_vector_capacity(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.Association_vector_capacity(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   private void reserve(uint n) {

@@ -94,19 +94,22 @@ public class Attribute_set : System.IDisposable, System.Collections.Generic.IEnu
   }
 
   /// <summary>
-  /// Unlike the mutating calls, size and max_size read the native set without taking
-  /// UdmObject.GlobalLock.
+  /// Like the mutating calls, size and max_size read the native set under UdmObject.GlobalLock.
   /// </summary>
   private uint size() {
-    uint ret = UmlPINVOKE.Attribute_set_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.Attribute_set_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public uint max_size() {
-    uint ret = UmlPINVOKE.Attribute_set_max_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.Attribute_set_max_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public Attribute_set() : this(UmlPINVOKE.new_Attribute_set__SWIG_0(), true) {

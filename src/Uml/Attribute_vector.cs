@@ -179,18 +179,22 @@ public class Attribute_vector : System.IDisposable, System.Collections.Generic.I
   }
 
   /// <summary>
-  /// Reads the size without taking UdmObject.GlobalLock, as capacity does.
+  /// Reads the size under UdmObject.GlobalLock, as capacity does.
   /// </summary>
   private uint size() {
-    uint ret = UmlPINVOKE.Attribute_vector_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.Attribute_vector_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   private uint capacity() {
-    uint ret = UmlPINVOKE.Attribute_vector_capacity(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.Attribute_vector_capacity(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   /// <summary>

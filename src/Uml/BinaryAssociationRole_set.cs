@@ -161,9 +161,11 @@ public partial class BinaryAssociationRole_set : System.IDisposable, System.Coll
   }
 
   private uint size() {
-    uint ret = UmlPINVOKE.BinaryAssociationRole_set_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.BinaryAssociationRole_set_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public BinaryAssociationRole_set() : this(UmlPINVOKE.new_BinaryAssociationRole_set__SWIG_0(), true) {

@@ -165,9 +165,11 @@ public partial class BinaryAssociation_set : System.IDisposable, System.Collecti
   }
 
   private uint size() {
-    uint ret = UmlPINVOKE.BinaryAssociation_set_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.BinaryAssociation_set_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public BinaryAssociation_set() : this(UmlPINVOKE.new_BinaryAssociation_set__SWIG_0(), true) {

@@ -142,15 +142,19 @@ public class CompositionChildRole_set : IEnumerable<CompositionChildRole>, IDisp
   }
 
   private uint size() {
-    uint ret = UmlPINVOKE.CompositionChildRole_set_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.CompositionChildRole_set_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public uint max_size() {
-    uint ret = UmlPINVOKE.CompositionChildRole_set_max_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.CompositionChildRole_set_max_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public CompositionChildRole_set() : this(UmlPINVOKE.new_CompositionChildRole_set__SWIG_0(), true) {

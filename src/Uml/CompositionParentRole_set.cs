@@ -136,9 +136,11 @@ public class CompositionParentRole_set : System.IDisposable, System.Collections.
   }
 
   private uint size() {
-    uint ret = UmlPINVOKE.CompositionParentRole_set_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.CompositionParentRole_set_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public CompositionParentRole_set() : this(UmlPINVOKE.new_CompositionParentRole_set__SWIG_0(), true) {

@@ -207,15 +207,19 @@ public class CompositionParentRole_vector : IDisposable, IEnumerable<Composition
   }
 
   private uint size() {
-    uint ret = UmlPINVOKE.CompositionParentRole_vector_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.CompositionParentRole_vector_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   private uint capacity() {
-    uint ret = UmlPINVOKE.CompositionParentRole_vector_capacity(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.CompositionParentRole_vector_capacity(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   private void reserve(uint n) {

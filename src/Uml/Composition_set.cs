@@ -136,9 +136,11 @@ public class Composition_set : System.IDisposable, System.Collections.Generic.IE
   }
 
   private uint size() {
-    uint ret = UmlPINVOKE.Composition_set_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.Composition_set_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public Composition_set() : this(UmlPINVOKE.new_Composition_set__SWIG_0(), true) {

@@ -168,9 +168,11 @@ public partial class DataType_set : System.IDisposable, System.Collections.Gener
   }
 
   private uint size() {
-    uint ret = UmlPINVOKE.DataType_set_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.DataType_set_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public DataType_set() : this(UmlPINVOKE.new_DataType_set__SWIG_0(), true) {

@@ -168,15 +168,19 @@ namespace Udm.Native.Uml {
         /// Backs Count, which the enumerator reads at construction and in Reset.
         /// </summary>
         private uint size() {
-            uint ret = UmlPINVOKE.Diagram_set_size(swigCPtr);
-            if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
+            lock(UdmObject.GlobalLock) {
+              uint ret = UmlPINVOKE.Diagram_set_size(swigCPtr);
+              if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+              return ret;
+            }
         }
 
         public uint max_size() {
-            uint ret = UmlPINVOKE.Diagram_set_max_size(swigCPtr);
-            if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
+            lock(UdmObject.GlobalLock) {
+              uint ret = UmlPINVOKE.Diagram_set_max_size(swigCPtr);
+              if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+              return ret;
+            }
         }
 
         /// <summary>

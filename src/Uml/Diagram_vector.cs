@@ -273,15 +273,19 @@ namespace Udm.Native.Uml {
         /// Backs Count and the lower bound in the Capacity setter.
         /// </summary>
         private uint size() {
-            uint ret = UmlPINVOKE.Diagram_vector_size(swigCPtr);
-            if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
+            lock(UdmObject.GlobalLock) {
+              uint ret = UmlPINVOKE.Diagram_vector_size(swigCPtr);
+              if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+              return ret;
+            }
         }
 
         private uint capacity() {
-            uint ret = UmlPINVOKE.Diagram_vector_capacity(swigCPtr);
-            if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
+            lock(UdmObject.GlobalLock) {
+              uint ret = UmlPINVOKE.Diagram_vector_capacity(swigCPtr);
+              if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+              return ret;
+            }
         }
 
         /// <summary>

@@ -136,9 +136,11 @@ public class GenericRole_set : System.IDisposable, System.Collections.Generic.IE
   }
 
   private uint size() {
-    uint ret = UmlPINVOKE.GenericRole_set_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.GenericRole_set_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public GenericRole_set() : this(UmlPINVOKE.new_GenericRole_set__SWIG_0(), true) {

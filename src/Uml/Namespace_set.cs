@@ -136,9 +136,11 @@ public class Namespace_set : System.IDisposable, System.Collections.Generic.IEnu
   }
 
   private uint size() {
-    uint ret = UmlPINVOKE.Namespace_set_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.Namespace_set_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public Namespace_set() : this(UmlPINVOKE.new_Namespace_set__SWIG_0(), true) {

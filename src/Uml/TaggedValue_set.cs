@@ -136,9 +136,11 @@ public class TaggedValue_set : System.IDisposable, System.Collections.Generic.IE
   }
 
   private uint size() {
-    uint ret = UmlPINVOKE.TaggedValue_set_size(swigCPtr);
-    if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      uint ret = UmlPINVOKE.TaggedValue_set_size(swigCPtr);
+      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public TaggedValue_set() : this(UmlPINVOKE.new_TaggedValue_set__SWIG_0(), true) {

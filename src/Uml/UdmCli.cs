@@ -216,15 +216,19 @@ namespace Udm.Native.Uml {
     /// Used by Count and by the enumerator's size snapshot. The result is cast to int there.
     /// </summary>
     private uint size() {
-      uint ret = UmlPINVOKE.Constraint_set_size(swigCPtr);
-      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
+      lock(UdmObject.GlobalLock) {
+        uint ret = UmlPINVOKE.Constraint_set_size(swigCPtr);
+        if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      }
     }
 
     public uint max_size() {
-      uint ret = UmlPINVOKE.Constraint_set_max_size(swigCPtr);
-      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
+      lock(UdmObject.GlobalLock) {
+        uint ret = UmlPINVOKE.Constraint_set_max_size(swigCPtr);
+        if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      }
     }
 
     /// <summary>
@@ -532,15 +536,19 @@ namespace Udm.Native.Uml {
     }
 
     private uint size() {
-      uint ret = UmlPINVOKE.Constraint_vector_size(swigCPtr);
-      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
+      lock(UdmObject.GlobalLock) {
+        uint ret = UmlPINVOKE.Constraint_vector_size(swigCPtr);
+        if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      }
     }
 
     private uint capacity() {
-      uint ret = UmlPINVOKE.Constraint_vector_capacity(swigCPtr);
-      if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
+      lock(UdmObject.GlobalLock) {
+        uint ret = UmlPINVOKE.Constraint_vector_capacity(swigCPtr);
+        if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      }
     }
 
     /// <summary>
