@@ -344,11 +344,11 @@ public class DataNetwork : IDisposable {
   }
 
   public virtual string Str() {
-    // Called without taking GlobalLock, so it can run alongside calls that hold the lock on other
-    // threads.
-    string ret = UdmPINVOKE.DataNetwork_Str(swigCPtr);
-    if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      string ret = UdmPINVOKE.DataNetwork_Str(swigCPtr);
+      if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
   public virtual Object_set GetAllInstancesOf(Udm.Native.Uml.Class meta) {

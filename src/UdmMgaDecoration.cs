@@ -369,14 +369,16 @@ namespace Udm.Native {
         }
 
         /// <summary>
-        /// Backs the indexer getter; it has the same null and ownership handling as getitemcopy but
-        /// runs without the lock.
+        /// Backs the indexer getter; it has the same null and ownership handling as getitemcopy, and
+        /// it runs under the lock too.
         /// </summary>
         private ObjectImpl getitem(int index) {
-            global::System.IntPtr cPtr = UdmPINVOKE.ObjectImpl_vector_getitem(swigCPtr, index);
-            ObjectImpl ret = (cPtr == global::System.IntPtr.Zero) ? null : new ObjectImpl(cPtr, false);
-            if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
+            lock(UdmObject.GlobalLock) {
+              global::System.IntPtr cPtr = UdmPINVOKE.ObjectImpl_vector_getitem(swigCPtr, index);
+              ObjectImpl ret = (cPtr == global::System.IntPtr.Zero) ? null : new ObjectImpl(cPtr, false);
+              if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+              return ret;
+            }
         }
 
         private void setitem(int index, ObjectImpl val) {

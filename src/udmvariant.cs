@@ -105,9 +105,11 @@ public class udmvariant : IDisposable {
       if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      long ret = UdmPINVOKE.udmvariant_longval_get(swigCPtr);
-      if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
+      lock(UdmObject.GlobalLock) {
+        long ret = UdmPINVOKE.udmvariant_longval_get(swigCPtr);
+        if (UdmPINVOKE.SWIGPendingException.Pending) throw UdmPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      }
     }
   }
 

@@ -171,9 +171,11 @@ public class DomDataNetwork : DataNetwork {
   }
 
   public override string Str() {
-    string ret = UdmDomPINVOKE.DomDataNetwork_Str(swigCPtr);
-    if (UdmDomPINVOKE.SWIGPendingException.Pending) throw UdmDomPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    lock(UdmObject.GlobalLock) {
+      string ret = UdmDomPINVOKE.DomDataNetwork_Str(swigCPtr);
+      if (UdmDomPINVOKE.SWIGPendingException.Pending) throw UdmDomPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
   }
 
 }
