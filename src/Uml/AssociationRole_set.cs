@@ -93,7 +93,8 @@ public partial class AssociationRole_set : System.IDisposable, System.Collection
       collectionRef = collection;
       iterator = null;
       currentObject = null;
-      // currentSize is read once, when the enumerator is created. Only Reset compares it again.
+      // currentSize is read once, when the enumerator is created. MoveNext and Reset compare it
+      // again.
       currentSize = collectionRef.Count;
     }
 
@@ -118,6 +119,8 @@ public partial class AssociationRole_set : System.IDisposable, System.Collection
     }
   
     public bool MoveNext() {
+      if (collectionRef.Count != currentSize)
+        throw new System.InvalidOperationException("Collection modified.");
       if (iterator == null)
         iterator = collectionRef.IteratorNew();
       if (collectionRef.IteratorAtEnd(iterator))

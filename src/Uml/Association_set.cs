@@ -90,7 +90,7 @@ public partial class Association_set : System.IDisposable, System.Collections.Ge
       collectionRef = collection;
       iterator = null;
       currentObject = null;
-      // Captured once; only Reset compares it with the live Count.
+      // Captured once; MoveNext and Reset compare it with the live Count.
       currentSize = collectionRef.Count;
     }
 
@@ -118,6 +118,8 @@ public partial class Association_set : System.IDisposable, System.Collections.Ge
     /// true and the fourth returns false.
     /// </summary>
     public bool MoveNext() {
+      if (collectionRef.Count != currentSize)
+        throw new System.InvalidOperationException("Collection modified.");
       if (iterator == null)
         iterator = collectionRef.IteratorNew();
       if (collectionRef.IteratorAtEnd(iterator))

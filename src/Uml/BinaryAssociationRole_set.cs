@@ -95,7 +95,7 @@ public partial class BinaryAssociationRole_set : System.IDisposable, System.Coll
       collectionRef = collection;
       iterator = null;
       currentObject = null;
-      // Snapshot of the set's size; only Reset checks it later.
+      // Snapshot of the set's size; MoveNext and Reset check it later.
       currentSize = collectionRef.Count;
     }
 
@@ -118,6 +118,8 @@ public partial class BinaryAssociationRole_set : System.IDisposable, System.Coll
     }
   
     public bool MoveNext() {
+      if (collectionRef.Count != currentSize)
+        throw new System.InvalidOperationException("Collection modified.");
       if (iterator == null)
         iterator = collectionRef.IteratorNew();
       // An empty set is at its end immediately, so the first call returns false and Current keeps

@@ -119,6 +119,8 @@ public partial class BinaryAssociation_set : System.IDisposable, System.Collecti
     }
   
     public bool MoveNext() {
+      if (collectionRef.Count != currentSize)
+        throw new System.InvalidOperationException("Collection modified.");
       if (iterator == null)
         iterator = collectionRef.IteratorNew();
       if (collectionRef.IteratorAtEnd(iterator))

@@ -123,6 +123,8 @@ public partial class Class_set : System.IDisposable, System.Collections.Generic.
     /// end and returns false.
     /// </summary>
     public bool MoveNext() {
+      if (collectionRef.Count != currentSize)
+        throw new System.InvalidOperationException("Collection modified.");
       if (iterator == null)
         iterator = collectionRef.IteratorNew();
       if (collectionRef.IteratorAtEnd(iterator))

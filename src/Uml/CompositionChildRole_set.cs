@@ -103,6 +103,8 @@ public class CompositionChildRole_set : IEnumerable<CompositionChildRole>, IDisp
     }
 
     public bool MoveNext() {
+      if (collectionRef.Count != currentSize)
+        throw new InvalidOperationException("Collection modified.");
       if (iterator == null) iterator = collectionRef.IteratorNew();
       if (collectionRef.IteratorAtEnd(iterator))
 	  return false;

@@ -95,6 +95,8 @@ public class CompositionParentRole_set : System.IDisposable, System.Collections.
     }
   
     public bool MoveNext() {
+      if (collectionRef.Count != currentSize)
+        throw new System.InvalidOperationException("Collection modified.");
       if (iterator == null)
         iterator = collectionRef.IteratorNew();
       if (collectionRef.IteratorAtEnd(iterator))

@@ -119,6 +119,8 @@ public partial class DataType_set : System.IDisposable, System.Collections.Gener
     /// dereference and an advance.
     /// </summary>
     public bool MoveNext() {
+      if (collectionRef.Count != currentSize)
+        throw new System.InvalidOperationException("Collection modified.");
       if (iterator == null)
         iterator = collectionRef.IteratorNew();
       if (collectionRef.IteratorAtEnd(iterator))

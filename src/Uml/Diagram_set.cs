@@ -85,7 +85,8 @@ namespace Udm.Native.Uml {
         
         /// <summary>
         /// Walks the set with a native iterator created lazily on the first MoveNext; currentSize
-        /// is captured at construction so that Reset can detect a change in element count.
+        /// is captured at construction so that MoveNext and Reset can detect a change in element
+        /// count.
         /// </summary>
         public sealed class Diagram_setEnumerator : IEnumerator<Diagram>, System.IDisposable, IEnumerator {
             private Diagram_set collectionRef;
@@ -122,6 +123,8 @@ namespace Udm.Native.Uml {
             /// two-element set, three calls return true, true, false.
             /// </summary>
             public bool MoveNext() {
+                if (collectionRef.Count != currentSize)
+                    throw new System.InvalidOperationException("Collection modified.");
                 if (iterator == null)
                     iterator = collectionRef.IteratorNew();
 
@@ -165,7 +168,7 @@ namespace Udm.Native.Uml {
         }
 
         /// <summary>
-        /// Backs Count, which the enumerator reads at construction and in Reset.
+        /// Backs Count, which the enumerator reads at construction, in MoveNext and in Reset.
         /// </summary>
         private uint size() {
             lock(UdmObject.GlobalLock) {

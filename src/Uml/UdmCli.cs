@@ -125,7 +125,7 @@ namespace Udm.Native.Uml {
     private SWIGTYPE_p_void iterator;
     private object currentObject;
     /// <summary>
-    /// Count recorded at construction. Only Reset compares the live Count against it.
+    /// Count recorded at construction. MoveNext and Reset compare the live Count against it.
     /// </summary>
     private int currentSize;
 
@@ -163,6 +163,8 @@ namespace Udm.Native.Uml {
     /// false.
     /// </summary>
     public bool MoveNext() {
+      if (collectionRef.Count != currentSize)
+        throw new System.InvalidOperationException("Collection modified.");
       if (iterator == null) {
         iterator = collectionRef.IteratorNew();
       }

@@ -3,9 +3,8 @@
  * that each hold a native pointer and an ownership flag. A native set is walked through an opaque
  * iterator handle: create it, test for the end, dereference, then advance. A native vector is
  * walked by index. Both enumerators record the element count when they are created, so a changed
- * size is reported as a modified collection: in Reset for the set, and in MoveNext and Reset for
- * the vector. Owning wrappers delete their native object on Dispose or finalization, while
- * non-owning wrappers only drop the pointer.
+ * size is reported as a modified collection in MoveNext and Reset. Owning wrappers delete their
+ * native object on Dispose or finalization, while non-owning wrappers only drop the pointer.
  */
 namespace Udm.Native.Uml {
 
@@ -119,7 +118,8 @@ public class ConstraintDefinition_set : IDisposable, System.Collections.Generic.
     /// </summary>
     private object currentObject;
     /// <summary>
-    /// Element count recorded at construction. Only Reset compares the live count against it.
+    /// Element count recorded at construction. MoveNext and Reset compare the live count against
+    /// it.
     /// </summary>
     private int currentSize;
 
@@ -157,6 +157,8 @@ public class ConstraintDefinition_set : IDisposable, System.Collections.Generic.
     /// then false, because the third call finds the end.
     /// </summary>
     public bool MoveNext() {
+      if (collectionRef.Count != currentSize)
+        throw new InvalidOperationException("Collection modified.");
       if (iterator == null)
 	iterator = collectionRef.IteratorNew();
       if (collectionRef.IteratorAtEnd(iterator))
