@@ -1,13 +1,11 @@
 /*
- * Wraps native vectors of object handles and native parent links, pairing each native pointer with
- * a flag that says whether this wrapper must delete it. Dispose and the finalizer share one
+ * Wraps native vectors of object handles, pairing each native pointer with a flag that says
+ * whether this wrapper must delete it. Dispose and the finalizer share one
  * release path that deletes only owned memory and then zeroes the handle. ObjectImpl_vector serves
  * the IList<ObjectImpl> contract by forwarding each call to a UdmPINVOKE entry point. After each
  * native call it rethrows any exception queued in SWIGPendingException. Elements come back as new
  * ObjectImpl wrappers built with a false ownership flag, while GetRange and Repeat return vectors
- * that own their native memory. ObjectParentAttr is built from an ObjectImpl and a
- * CompositionParentRole, and its DeRef, Set and reference methods return wrappers over the native
- * result.
+ * that own their native memory.
  */
 namespace Udm.Native {
     using System;

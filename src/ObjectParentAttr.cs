@@ -1,3 +1,7 @@
+/*
+ * ObjectParentAttr is built from an ObjectImpl and a CompositionParentRole, and its DeRef, Set and
+ * reference methods return wrappers over the native result.
+ */
 namespace Udm.Native {
     using System;
     using System.Collections;

@@ -1,11 +1,8 @@
 /*
- * Wraps native handles for association roles reached through a composition parent role or a
- * pointer attribute, plus a native set of association roles that .NET code can count, fill and
- * walk with foreach. Each wrapper holds a HandleRef and an ownership flag, and only wrappers that
- * own their pointer delete it, once, on Dispose or finalization. Most calls take
- * UdmObject.GlobalLock, call into UmlPINVOKE, then rethrow any native error left pending. The
- * set's enumerator drives the native iterator by calling IteratorNew, IteratorAtEnd, IteratorDeref
- * and IteratorNext in that order.
+ * Wraps native handles for association roles reached through a composition parent role. The
+ * wrapper holds a HandleRef and an ownership flag, and deletes its pointer, once, on Dispose or
+ * finalization only if it owns it. Most calls take UdmObject.GlobalLock, call into UmlPINVOKE,
+ * then rethrow any native error left pending.
  */
 namespace Udm.Native.Uml {
 

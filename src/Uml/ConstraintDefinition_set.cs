@@ -1,9 +1,8 @@
 /*
- * Wraps native constraint-definition containers and constraint-link accessors in managed classes
- * that each hold a native pointer and an ownership flag. A native set is walked through an opaque
- * iterator handle: create it, test for the end, dereference, then advance. A native vector is
- * walked by index. Both enumerators record the element count when they are created, so a changed
- * size is reported as a modified collection in MoveNext and Reset. Owning wrappers delete their
+ * Wraps a native set of constraint definitions in a managed class that holds a native pointer and
+ * an ownership flag. The set is walked through an opaque iterator handle: create it, test for the
+ * end, dereference, then advance. The enumerator records the element count when it is created, so
+ * a changed size is reported as a modified collection in MoveNext and Reset. Owning wrappers delete their
  * native object on Dispose or finalization, while non-owning wrappers only drop the pointer.
  */
 namespace Udm.Native.Uml {

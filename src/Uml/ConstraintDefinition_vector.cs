@@ -1,3 +1,6 @@
+/*
+ * Wraps a native vector of constraint definitions, walked by index.
+ */
 namespace Udm.Native.Uml {
 
 using System;

@@ -1,11 +1,9 @@
 /*
- * Wraps a natively held set and vector of Constraint values so managed code can treat them as
- * collections. Each wrapper keeps a native pointer plus an ownership flag, and frees the native
+ * Wraps a natively held set of Constraint values so managed code can treat it as a collection. Each wrapper keeps a native pointer plus an ownership flag, and frees the native
  * object only when it owns it. Almost every native call runs inside a lock on UdmObject.GlobalLock
  * and then rethrows any pending exception recorded during that call. The set is walked with an
  * opaque native iterator that must be created, tested for end, dereferenced and advanced in that
- * order. The vector is walked by index through its indexer. Both enumerators record Count when
- * created so they can notice a change in size.
+ * order. The enumerator records Count when created so it can notice a change in size.
  */
 namespace Udm.Native.Uml {
     using System;

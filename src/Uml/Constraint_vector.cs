@@ -1,3 +1,6 @@
+/*
+ * Wraps a natively held vector of Constraint values, walked by index through its indexer.
+ */
 namespace Udm.Native.Uml {
     using System;
     using System.Runtime.InteropServices;
