@@ -8,8 +8,8 @@ using Attribute = Udm.Native.Uml.Attribute;
 
 namespace Udm.Native.Tests;
 
-// Jobs 4, 5, 6, 7, 14, 16 of JOBS.md: data networks in an XML file, in a string, in memory; the
-// registry of back ends; namespace mappings and schemas; projects.
+// Data networks in an XML file, in a string, in memory; the registry of back ends; namespace
+// mappings and schemas; projects.
 public class DataNetworkTests : IDisposable
 {
     // Metamodel "DnTests": Library holds Books ("books") and People::Authors ("authors");
@@ -85,7 +85,7 @@ public class DataNetworkTests : IDisposable
     static IntPtr H(DataNetwork dn) => DataNetwork.getCPtr(dn).Handle;
     static IntPtr H(UdmProject p) => UdmProject.getCPtr(p).Handle;
 
-    [Fact] // Job 4
+    [Fact]
     public void KeepsAModelInAnXmlFile()
     {
         var file = Temp(".xml");
@@ -119,7 +119,7 @@ public class DataNetworkTests : IDisposable
         Assert.Throws<IOException>(() => DomDataNetwork.factory(Meta).OpenExisting(Temp(".xml"), Loc));
     }
 
-    [Fact] // Job 5
+    [Fact]
     public void KeepsAModelInAString()
     {
         var dn = DomDataNetwork.factory(Meta);
@@ -137,7 +137,7 @@ public class DataNetworkTests : IDisposable
         Assert.Throws<ArgumentException>(() => DomDataNetwork.factory(Meta).OpenExistingFromString("<Library", Loc));
     }
 
-    [Fact] // Job 6
+    [Fact]
     public void KeepsAModelInMemoryAndItsFile()
     {
         var file = Temp(".mem");
@@ -158,7 +158,7 @@ public class DataNetworkTests : IDisposable
         memoryOnly.CloseWithUpdate();
     }
 
-    [Fact] // Job 7
+    [Fact]
     public void ChoosesABackEndByName()
     {
         Assert.Equal(new[] { "DOM", "Static" }, DataNetwork.DumpBackendNames().Split(' ').OrderBy(n => n));
@@ -183,7 +183,7 @@ public class DataNetworkTests : IDisposable
         Assert.Throws<ArgumentNullException>(() => DataNetwork.RegisterBackend("Mine", "my", null));
     }
 
-    [Fact] // Job 14
+    [Fact]
     public void MapsANamespaceAndHoldsSchemas()
     {
         try
@@ -213,7 +213,7 @@ public class DataNetworkTests : IDisposable
         }
     }
 
-    [Fact] // Job 16
+    [Fact]
     public void GroupsDataNetworksInAProject()
     {
         string a = Temp(".xml"), b = Temp(".mem"), c = Temp(".xml");

@@ -6,7 +6,7 @@ using Attribute = Udm.Native.Uml.Attribute;
 
 namespace Udm.Native.Tests;
 
-// Jobs 1-3 of JOBS.md: build a metamodel in code, query it, register it by name.
+// Build a metamodel in code, query it, register it by name.
 public class MetamodelTests
 {
     // Diagram "Shop": namespaces Core (with Core::Inner) and Sales.
@@ -60,7 +60,7 @@ public class MetamodelTests
     static bool IsNull(UdmObject o) => o.__impl() == null;
 
     [Fact]
-    public void Job1_BuildsAMetamodelAndReadsItBack()
+    public void BuildsAMetamodelAndReadsItBack()
     {
         var m = new Shop();
         Assert.Equal("Book", m.Book.name().Get());
@@ -97,7 +97,7 @@ public class MetamodelTests
     }
 
     [Fact]
-    public void Job2_QueriesAMetamodel()
+    public void QueriesAMetamodel()
     {
         var m = new Shop();
         Assert.Equal("Book", U.classByPath(m.D, "Core::Book").name().Get());
@@ -114,17 +114,17 @@ public class MetamodelTests
     }
 
     [Fact]
-    public void Job3_RegistersAndFindsMetamodelsByName()
+    public void RegistersAndFindsMetamodelsByName()
     {
         var m = new Shop();
         var wrapper = new UdmDiagram_Wrapper(m.D);
-        Assert.True(MetaDepository.StoreDiagram("ShopJob3", wrapper.diagram));
+        Assert.True(MetaDepository.StoreDiagram("RegisteredShop", wrapper.diagram));
         wrapper.Dispose();
-        Assert.Equal("Shop", MetaDepository.LocateDiagram("ShopJob3").dgr.name().Get());
+        Assert.Equal("Shop", MetaDepository.LocateDiagram("RegisteredShop").dgr.name().Get());
         Assert.Equal("Uml", U.diagram.dgr.name().Get());
         Assert.Equal("Uml", MetaDepository.LocateDiagram("Uml").dgr.name().Get());
-        MetaDepository.RemoveDiagram("ShopJob3");
-        Assert.Throws<ArgumentException>(() => MetaDepository.LocateDiagram("ShopJob3"));
+        MetaDepository.RemoveDiagram("RegisteredShop");
+        Assert.Throws<ArgumentException>(() => MetaDepository.LocateDiagram("RegisteredShop"));
     }
 
     [Fact]

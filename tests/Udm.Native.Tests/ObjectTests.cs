@@ -8,8 +8,8 @@ using Attribute = Udm.Native.Uml.Attribute;
 
 namespace Udm.Native.Tests;
 
-// Jobs 8 to 13, 15 and 17 of JOBS.md: object trees, attributes, temporary attributes, associations,
-// archetypes, libraries, variants, visitors.
+// Object trees, attributes, temporary attributes, associations, archetypes, libraries, variants,
+// visitors.
 public class ObjectTests
 {
     // Metamodel "ObjTests": a Shelf holds Shelves, Books, People and Loans; a Book holds Notes.
@@ -85,7 +85,7 @@ public class ObjectTests
         return v;
     }
 
-    [Fact] // Job 8
+    [Fact]
     public void BuildsAndWalksAnObjectTree()
     {
         var shelfObj = UdmStatic.UdmStatic.CreateObject(Shelf);
@@ -120,7 +120,7 @@ public class ObjectTests
         Assert.Throws<InvalidOperationException>(() => nothing.createChild(Books, Book));
     }
 
-    [Fact] // Job 9
+    [Fact]
     public void ReadsAndWritesAttributes()
     {
         var shelf = NewShelf();
@@ -155,7 +155,7 @@ public class ObjectTests
         Assert.Equal((9.5, "untitled"), (third.getRealAttr(Price), third.getStringAttr(Title)));
     }
 
-    [Fact] // Job 10
+    [Fact]
     public void KeepsTemporaryAttributes()
     {
         var b = NewShelf().createChild(Books, Book);
@@ -182,7 +182,7 @@ public class ObjectTests
         Assert.DoesNotContain("secret", dn.Str());
     }
 
-    [Fact] // Job 11
+    [Fact]
     public void LinksObjectsByAssociations()
     {
         var shelf = NewShelf();
@@ -207,7 +207,7 @@ public class ObjectTests
         Same(new[] { books[0] }, books[1].getAssociation(CitedBy));
     }
 
-    [Fact] // Job 12
+    [Fact]
     public void DerivesInstancesAndSubtypesFromArchetypes()
     {
         var shelfObj = UdmStatic.UdmStatic.CreateObject(Shelf);
@@ -239,7 +239,7 @@ public class ObjectTests
         Assert.Equal(("Dune", 0), (inst.getStringAttr(Title), inst.getAttrStatus(Title)));
     }
 
-    [Fact] // Job 13
+    [Fact]
     public void AttachesLibraries()
     {
         var lib = NewShelf();
@@ -270,7 +270,7 @@ public class ObjectTests
         Assert.Contains("renamed", back.Str());
     }
 
-    [Fact] // Job 15
+    [Fact]
     public void CarriesValuesInVariants()
     {
         Assert.Equal("text", new udmvariant("text").strarrval.Single());
@@ -291,7 +291,7 @@ public class ObjectTests
         Assert.Throws<ArgumentNullException>(() => new udmvariant((string_vector)null));
     }
 
-    [Fact] // Job 17
+    [Fact]
     public void Visits()
     {
         var v = new BaseVisitor();

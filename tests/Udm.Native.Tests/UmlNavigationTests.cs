@@ -6,7 +6,7 @@ using Attribute = Udm.Native.Uml.Attribute;
 
 namespace Udm.Native.Tests;
 
-// Job 2 of JOBS.md: the typed navigation wrappers of the Uml classes (children, child, parent,
+// The typed navigation wrappers of the Uml classes (children, child, parent,
 // association, pointer, association end and archetype wrappers) on a metamodel built in code.
 public class UmlNavigationTests
 {
