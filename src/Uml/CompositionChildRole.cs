@@ -104,9 +104,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public static CompositionChildRole Cast(UdmObject a) {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole tmp = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_Cast(UdmObject.getCPtr(a)), true);
+                CompositionChildRole ret = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_Cast(UdmObject.getCPtr(a)), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -116,9 +116,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public static CompositionChildRole Create(UdmObject parent, CompositionChildRole role) {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole tmp = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_Create__SWIG_0(UdmObject.getCPtr(parent), CompositionChildRole.getCPtr(role)), true);
+                CompositionChildRole ret = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_Create__SWIG_0(UdmObject.getCPtr(parent), CompositionChildRole.getCPtr(role)), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -128,9 +128,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public static CompositionChildRole Create(UdmObject parent) {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole tmp = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_Create__SWIG_1(UdmObject.getCPtr(parent)), true);
+                CompositionChildRole ret = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_Create__SWIG_1(UdmObject.getCPtr(parent)), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -140,9 +140,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public CompositionChildRole CreateInstance(UdmObject parent, CompositionChildRole role) {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole tmp = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_CreateInstance__SWIG_0(swigCPtr, UdmObject.getCPtr(parent), CompositionChildRole.getCPtr(role)), true);
+                CompositionChildRole ret = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_CreateInstance__SWIG_0(swigCPtr, UdmObject.getCPtr(parent), CompositionChildRole.getCPtr(role)), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -151,9 +151,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public CompositionChildRole CreateInstance(UdmObject parent) {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole tmp = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_CreateInstance__SWIG_1(swigCPtr, UdmObject.getCPtr(parent)), true);
+                CompositionChildRole ret = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_CreateInstance__SWIG_1(swigCPtr, UdmObject.getCPtr(parent)), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -163,9 +163,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public CompositionChildRole_InstantiatedAttr Instances() {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole_InstantiatedAttr tmp = new CompositionChildRole_InstantiatedAttr(UmlPINVOKE.CompositionChildRole_Instances(swigCPtr), true);
+                CompositionChildRole_InstantiatedAttr ret = new CompositionChildRole_InstantiatedAttr(UmlPINVOKE.CompositionChildRole_Instances(swigCPtr), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -175,17 +175,17 @@ namespace Udm.Native.Uml {
         /// </summary>
         public CompositionChildRole CreateDerived(UdmObject parent, CompositionChildRole role) {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole tmp = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_CreateDerived__SWIG_0(swigCPtr, UdmObject.getCPtr(parent), CompositionChildRole.getCPtr(role)), true);
+                CompositionChildRole ret = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_CreateDerived__SWIG_0(swigCPtr, UdmObject.getCPtr(parent), CompositionChildRole.getCPtr(role)), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
         public CompositionChildRole CreateDerived(UdmObject parent) {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole tmp = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_CreateDerived__SWIG_1(swigCPtr, UdmObject.getCPtr(parent)), true);
+                CompositionChildRole ret = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_CreateDerived__SWIG_1(swigCPtr, UdmObject.getCPtr(parent)), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -195,9 +195,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public CompositionChildRole_DerivedAttr Derived() {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole_DerivedAttr tmp = new CompositionChildRole_DerivedAttr(UmlPINVOKE.CompositionChildRole_Derived(swigCPtr), true);
+                CompositionChildRole_DerivedAttr ret = new CompositionChildRole_DerivedAttr(UmlPINVOKE.CompositionChildRole_Derived(swigCPtr), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -207,9 +207,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public CompositionChildRole_ArchetypeAttr Archetype() {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole_ArchetypeAttr tmp = new CompositionChildRole_ArchetypeAttr(UmlPINVOKE.CompositionChildRole_Archetype(swigCPtr), true);
+                CompositionChildRole_ArchetypeAttr ret = new CompositionChildRole_ArchetypeAttr(UmlPINVOKE.CompositionChildRole_Archetype(swigCPtr), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -219,17 +219,17 @@ namespace Udm.Native.Uml {
         /// </summary>
         public IntegerAttr max() {
             lock(UdmObject.GlobalLock) {
-                IntegerAttr tmp = new IntegerAttr(UmlPINVOKE.CompositionChildRole_max(swigCPtr), true);
+                IntegerAttr ret = new IntegerAttr(UmlPINVOKE.CompositionChildRole_max(swigCPtr), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
         public IntegerAttr min() {
             lock(UdmObject.GlobalLock) {
-                IntegerAttr tmp = new IntegerAttr(UmlPINVOKE.CompositionChildRole_min(swigCPtr), true);
+                IntegerAttr ret = new IntegerAttr(UmlPINVOKE.CompositionChildRole_min(swigCPtr), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -238,9 +238,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public Class_PointerAttr target() {
             lock(UdmObject.GlobalLock) {
-                Class_PointerAttr tmp = new Class_PointerAttr(UmlPINVOKE.CompositionChildRole_target(swigCPtr), true);
+                Class_PointerAttr ret = new Class_PointerAttr(UmlPINVOKE.CompositionChildRole_target(swigCPtr), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -250,9 +250,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public SWIGTYPE_p___Udm__ParentAttrT___Uml__Composition_t parent() {
             lock(UdmObject.GlobalLock) {
-                SWIGTYPE_p___Udm__ParentAttrT___Uml__Composition_t tmp = new SWIGTYPE_p___Udm__ParentAttrT___Uml__Composition_t(UmlPINVOKE.CompositionChildRole_parent(swigCPtr), true);
+                SWIGTYPE_p___Udm__ParentAttrT___Uml__Composition_t ret = new SWIGTYPE_p___Udm__ParentAttrT___Uml__Composition_t(UmlPINVOKE.CompositionChildRole_parent(swigCPtr), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -269,10 +269,10 @@ namespace Udm.Native.Uml {
             
             get {
                 lock(UdmObject.GlobalLock) {
-                    nint tmp = UmlPINVOKE.CompositionChildRole_meta_get();
+                    nint cPtr = UmlPINVOKE.CompositionChildRole_meta_get();
                     // A zero pointer becomes null. Otherwise the wrapper is built with ownership
                     // false, so disposing it leaves the shared metamodel object alive.
-                    Class ret = (tmp == IntPtr.Zero) ? null : new Class(tmp, false);
+                    Class ret = (cPtr == IntPtr.Zero) ? null : new Class(cPtr, false);
                     if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
                     return ret;
                 }
@@ -291,9 +291,9 @@ namespace Udm.Native.Uml {
             
             get {
                 lock(UdmObject.GlobalLock) {
-                    nint tmp = UmlPINVOKE.CompositionChildRole_meta_max_get();
+                    nint cPtr = UmlPINVOKE.CompositionChildRole_meta_max_get();
                     // A zero address yields null rather than a wrapper around a zero pointer.
-                    Attribute ret = (tmp == IntPtr.Zero) ? null : new Attribute(tmp, false);
+                    Attribute ret = (cPtr == IntPtr.Zero) ? null : new Attribute(cPtr, false);
                     if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
                     return ret;
                 }
@@ -311,8 +311,8 @@ namespace Udm.Native.Uml {
             
             get {
                 lock(UdmObject.GlobalLock) {
-                    nint tmp = UmlPINVOKE.CompositionChildRole_meta_min_get();
-                    Attribute ret = (tmp == IntPtr.Zero) ? null : new Attribute(tmp, false);
+                    nint cPtr = UmlPINVOKE.CompositionChildRole_meta_min_get();
+                    Attribute ret = (cPtr == IntPtr.Zero) ? null : new Attribute(cPtr, false);
                     if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
                     return ret;
                 }
@@ -330,8 +330,8 @@ namespace Udm.Native.Uml {
             
             get {
                 lock(UdmObject.GlobalLock) {
-                    nint tmp = UmlPINVOKE.CompositionChildRole_meta_target_get();
-                    AssociationRole ret = (tmp == IntPtr.Zero) ? null : new AssociationRole(tmp, false);
+                    nint cPtr = UmlPINVOKE.CompositionChildRole_meta_target_get();
+                    AssociationRole ret = (cPtr == IntPtr.Zero) ? null : new AssociationRole(cPtr, false);
                     if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
                     return ret;
                 }
@@ -351,8 +351,8 @@ namespace Udm.Native.Uml {
             
             get {
                 lock(UdmObject.GlobalLock) {
-                    nint tmp = UmlPINVOKE.CompositionChildRole_meta_parent_get();
-                    CompositionParentRole ret = (tmp == IntPtr.Zero) ? null : new CompositionParentRole(tmp, false);
+                    nint cPtr = UmlPINVOKE.CompositionChildRole_meta_parent_get();
+                    CompositionParentRole ret = (cPtr == IntPtr.Zero) ? null : new CompositionParentRole(cPtr, false);
                     if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
                     return ret;
                 }

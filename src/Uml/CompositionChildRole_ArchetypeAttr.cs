@@ -59,9 +59,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public CompositionChildRole DeRef() {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole tmp = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_ArchetypeAttr_DeRef(swigCPtr), true);
+                CompositionChildRole ret = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_ArchetypeAttr_DeRef(swigCPtr), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
     }

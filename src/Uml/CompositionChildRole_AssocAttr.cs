@@ -60,9 +60,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public CompositionChildRole_set AsSet() {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole_set tmp = new CompositionChildRole_set(UmlPINVOKE.CompositionChildRole_AssocAttr_AsSet(swigCPtr), true);
+                CompositionChildRole_set ret = new CompositionChildRole_set(UmlPINVOKE.CompositionChildRole_AssocAttr_AsSet(swigCPtr), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -96,9 +96,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public CompositionChildRole_set AddMember(CompositionChildRole a) {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole_set tmp = new CompositionChildRole_set(UmlPINVOKE.CompositionChildRole_AssocAttr_AddMember(swigCPtr, CompositionChildRole.getCPtr(a)), true);
+                CompositionChildRole_set ret = new CompositionChildRole_set(UmlPINVOKE.CompositionChildRole_AssocAttr_AddMember(swigCPtr, CompositionChildRole.getCPtr(a)), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -107,9 +107,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public CompositionChildRole_set RemoveMember(CompositionChildRole a) {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole_set tmp = new CompositionChildRole_set(UmlPINVOKE.CompositionChildRole_AssocAttr_RemoveMember(swigCPtr, CompositionChildRole.getCPtr(a)), true);
+                CompositionChildRole_set ret = new CompositionChildRole_set(UmlPINVOKE.CompositionChildRole_AssocAttr_RemoveMember(swigCPtr, CompositionChildRole.getCPtr(a)), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
     }

@@ -59,9 +59,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public CompositionChildRole DeRef() {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole tmp = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_AssocEndAttr_DeRef(swigCPtr), true);
+                CompositionChildRole ret = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_AssocEndAttr_DeRef(swigCPtr), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -95,9 +95,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public SWIGTYPE_p_Udm__AttrPointerT_Uml__CompositionChildRole_t __deref__() {
             lock(UdmObject.GlobalLock) {
-                SWIGTYPE_p_Udm__AttrPointerT_Uml__CompositionChildRole_t tmp = new SWIGTYPE_p_Udm__AttrPointerT_Uml__CompositionChildRole_t(UmlPINVOKE.CompositionChildRole_AssocEndAttr___deref__(swigCPtr), true);
+                SWIGTYPE_p_Udm__AttrPointerT_Uml__CompositionChildRole_t ret = new SWIGTYPE_p_Udm__AttrPointerT_Uml__CompositionChildRole_t(UmlPINVOKE.CompositionChildRole_AssocEndAttr___deref__(swigCPtr), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
         
@@ -106,9 +106,9 @@ namespace Udm.Native.Uml {
         /// </summary>
         public CompositionChildRole __ref__() {
             lock(UdmObject.GlobalLock) {
-                CompositionChildRole tmp = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_AssocEndAttr___ref__(swigCPtr), true);
+                CompositionChildRole ret = new CompositionChildRole(UmlPINVOKE.CompositionChildRole_AssocEndAttr___ref__(swigCPtr), true);
                 if (UmlPINVOKE.SWIGPendingException.Pending) throw UmlPINVOKE.SWIGPendingException.Retrieve();
-                return tmp;
+                return ret;
             }
         }
     }
