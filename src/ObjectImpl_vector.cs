@@ -1,7 +1,7 @@
 /*
  * Wraps native vectors of object handles, pairing each native pointer with a flag that says
- * whether this wrapper must delete it. Dispose and the finalizer share one
- * release path that deletes only owned memory and then zeroes the handle. ObjectImpl_vector serves
+ * whether this wrapper must delete it. Dispose and the finalizer share one release path that
+ * deletes only owned memory and then zeroes the handle. ObjectImpl_vector serves
  * the IList<ObjectImpl> contract by forwarding each call to a UdmPINVOKE entry point. After each
  * native call it rethrows any exception queued in SWIGPendingException. Elements come back as new
  * ObjectImpl wrappers built with a false ownership flag, while GetRange and Repeat return vectors

@@ -6,8 +6,8 @@ using Attribute = Udm.Native.Uml.Attribute;
 
 namespace Udm.Native.Tests;
 
-// The typed navigation wrappers of the Uml classes (children, child, parent,
-// association, pointer, association end and archetype wrappers) on a metamodel built in code.
+// The typed navigation wrappers of the Uml classes (children, child, parent, association, pointer,
+// association end and archetype wrappers) on a metamodel built in code.
 public class UmlNavigationTests
 {
     static Diagram NewDiagram()
